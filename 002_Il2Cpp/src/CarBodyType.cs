@@ -1,0 +1,16 @@
+using Il2CppInterop.Common.Attributes;
+
+namespace Il2Cpp;
+
+[OriginalName("Assembly-CSharp.dll", "", "CarBodyType")]
+public enum CarBodyType
+{
+	/// <summary>
+	/// Nothing is pinned to -1 so C1 starts at 0; removing it would not renumber the rest.
+	/// </summary>
+	Nothing = -1, // -1
+	C1, // 0
+	C2, // 1
+	C3, // 2
+	C4, // 3
+}

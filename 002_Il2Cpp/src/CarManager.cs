@@ -1,0 +1,67 @@
+using UnityEngine;
+
+namespace Il2Cpp;
+
+public partial class CarManager : MonoBehaviour
+{
+    /// <summary>
+    /// Set in Awake with no duplicate check, so when several CarManager components exist the last
+    /// one to wake becomes the shared instance.
+    /// </summary>
+    public static CarManager Instance;
+
+    public int currentBulletCount;
+
+    public CarGameStatus theGameStatus;
+
+    public GameObject[] carBodyPrefab;
+
+    public GameObject[] carWheelPrefab;
+
+    public CarObject objectFollowMouse;
+
+    /// <summary>
+    /// Awake runs before any Start, so other components can read Instance from their Start methods.
+    /// </summary>
+    private void Awake()
+    {
+        CarManager.Instance = this;
+    }
+
+    public void LoadResources()
+    {
+        // Bodies load before wheels; each helper registers every enum value against its resource
+        // path under Demo.
+        this.LoadCardBody();
+        this.LoadCarWheel();
+    }
+
+    private void LoadCardBody()
+    {
+        this.LoadCardBody2(CarBodyType.Straight, "Demo/CarBody/Body_P01");
+        this.LoadCardBody2(CarBodyType.Pentagon, "Demo/CarBody/Body_P02");
+        this.LoadCardBody2(CarBodyType.Square, "Demo/CarBody/Body_C01");
+        this.LoadCardBody2(CarBodyType.Diamond, "Demo/CarBody/Body_C02");
+        this.LoadCardBody2(CarBodyType.Round, "Demo/CarBody/Body_R01");
+        this.LoadCardBody2(CarBodyType.Ellipse, "Demo/CarBody/Body_R02");
+        this.LoadCardBody2(CarBodyType.Hexagon, "Demo/CarBody/Body_H01");
+        this.LoadCardBody2(CarBodyType.Octagon, "Demo/CarBody/Body_H02");
+    }
+
+    private void LoadCarWheel()
+    {
+        this.LoadCarWheel2(CarWheelType.Solid, "Demo/CarWheel/SuJiaoLun");
+        this.LoadCarWheel2(CarWheelType.Wireframe, "Demo/CarWheel/GuHuaLun");
+        this.LoadCarWheel2(CarWheelType.Leg, "Demo/CarWheel/TuiShi");
+    }
+
+    private void Update()
+    {
+        // Mouse input is checked once per rendered frame.
+        this.MouseUpdate();
+    }
+
+    private void MouseUpdate()
+    {
+    }
+}
