@@ -1495,9 +1495,13 @@ public unsafe class Bullet : MonoBehaviour
 		Freefly,
 		Split_left,
 		/// <summary>
-		/// Last member, with value 20.
+		/// Value 20.
 		/// </summary>
-		Track_air_singleRow
+		Track_air_singleRow,
+		/// <summary>
+		/// Last member, with value 21: the mod's default move for its bullets.
+		/// </summary>
+		diagonal
 	}
 
 	/// <summary>

@@ -13,4 +13,12 @@ public enum CarBodyType
 	C2, // 1
 	C3, // 2
 	C4, // 3
+	Straight, // 4
+	Pentagon, // 5
+	Square, // 6
+	Diamond, // 7
+	Round, // 8
+	Ellipse, // 9
+	Hexagon, // 10
+	Octagon, // 11
 }

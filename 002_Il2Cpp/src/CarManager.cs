@@ -1,9 +1,17 @@
+using System;
 using UnityEngine;
 
 namespace Il2Cpp;
 
 public partial class CarManager : MonoBehaviour
 {
+    /// <summary>
+    /// The runtime makes the managed object of an injected class through this constructor.
+    /// </summary>
+    public CarManager(IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// Set in Awake with no duplicate check, so when several CarManager components exist the last
     /// one to wake becomes the shared instance.
@@ -48,11 +56,29 @@ public partial class CarManager : MonoBehaviour
         this.LoadCardBody2(CarBodyType.Octagon, "Demo/CarBody/Body_H02");
     }
 
+    /// <summary>
+    /// Stores the body prefab at the path under its enum value.
+    /// </summary>
+    private void LoadCardBody2(CarBodyType type, string path)
+    {
+        this.carBodyPrefab ??= new GameObject[(int)CarBodyType.Octagon + 1];
+        this.carBodyPrefab[(int)type] = Resources.Load<GameObject>(path);
+    }
+
     private void LoadCarWheel()
     {
         this.LoadCarWheel2(CarWheelType.Solid, "Demo/CarWheel/SuJiaoLun");
         this.LoadCarWheel2(CarWheelType.Wireframe, "Demo/CarWheel/GuHuaLun");
         this.LoadCarWheel2(CarWheelType.Leg, "Demo/CarWheel/TuiShi");
+    }
+
+    /// <summary>
+    /// Stores the wheel prefab at the path under its enum value.
+    /// </summary>
+    private void LoadCarWheel2(CarWheelType type, string path)
+    {
+        this.carWheelPrefab ??= new GameObject[(int)CarWheelType.Leg + 1];
+        this.carWheelPrefab[(int)type] = Resources.Load<GameObject>(path);
     }
 
     private void Update()
@@ -61,7 +87,16 @@ public partial class CarManager : MonoBehaviour
         this.MouseUpdate();
     }
 
+    /// <summary>
+    /// Keeps the followed object under the mouse, at its own depth.
+    /// </summary>
     private void MouseUpdate()
     {
+        if (this.objectFollowMouse != null)
+        {
+            Vector3 mouse = Camera.main.ScreenToWorldPoint(Input.mousePosition);
+            Transform followed = this.objectFollowMouse.transform;
+            followed.position = new Vector3(mouse.x, mouse.y, followed.position.z);
+        }
     }
 }

@@ -12,4 +12,7 @@ public enum CarWheelType
 	CabbageWheel, // 0
 	WoodWheel, // 1
 	MelonWheel, // 2
+	Solid, // 3
+	Wireframe, // 4
+	Leg, // 5
 }

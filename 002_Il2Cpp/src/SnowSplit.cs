@@ -1,4 +1,5 @@
 using System;
+using Plants.Cabbage;
 
 namespace Il2Cpp;
 

@@ -113,7 +113,7 @@ namespace Il2Cpp
         {
             IntPtr exception = IntPtr.Zero;
             void** args = null;
-            IL2CPP.il2cpp_runtime_invoke(UIResourcesLoader.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIResourcesLoader.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             // A native exception only comes back through the out pointer. This line turns it into
             // a managed throw, so it must directly follow the invoke.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -130,7 +130,7 @@ namespace Il2Cpp
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             void** args = null;
-            IL2CPP.il2cpp_runtime_invoke(UIResourcesLoader.NativeMethodInfoPtr_Pop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIResourcesLoader.NativeMethodInfoPtr_Pop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -142,7 +142,7 @@ namespace Il2Cpp
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             void** args = null;
-            IL2CPP.il2cpp_runtime_invoke(UIResourcesLoader.NativeMethodInfoPtr_PopAll_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(UIResourcesLoader.NativeMethodInfoPtr_PopAll_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -339,4 +339,15 @@ public partial class Zombie : Entity
     /// and its name places it beside Start.
     /// </summary>
     private static readonly nint NativeMethodInfoPtr__Start_b__106_0_Private_Boolean_Zombie_0;
+
+    static Zombie()
+    {
+        Il2CppClassPointerStore<Zombie>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Zombie");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Zombie>.NativeClassPtr);
+    }
+
+    public Zombie(IntPtr pointer)
+        : base(pointer)
+    {
+    }
 }

@@ -353,3 +353,58 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         }
     }
 }
+
+namespace Il2CppInterop.Runtime
+{
+    /// <summary>Makes native delegates of managed ones; invoking one runs its managed targets.</summary>
+    public static unsafe class DelegateSupport
+    {
+        private static readonly Dictionary<nint, Delegate[]> Targets = new();
+
+        public static T ConvertDelegate<T>(Delegate @delegate) where T : Il2CppObjectBase
+        {
+            if (@delegate == null)
+                return null;
+            // The runtime finds the delegate type's Invoke by name; the wrapper holds its handle.
+            foreach (var field in typeof(T).GetFields(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic))
+                if (field.Name.StartsWith("NativeMethodInfoPtr_Invoke_"))
+                    NativeHost.Register((nint)field.GetValue(null), RunTargets);
+            nint made = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
+            SetTargets(made, new[] { @delegate });
+            return Il2CppObjectPool.Get<T>(made);
+        }
+
+        internal static Delegate[] TargetsOf(nint nativeDelegate)
+        {
+            lock (Targets)
+                return Targets.GetValueOrDefault(nativeDelegate, Array.Empty<Delegate>());
+        }
+
+        internal static void SetTargets(nint nativeDelegate, Delegate[] targets)
+        {
+            lock (Targets)
+                Targets[nativeDelegate] = targets;
+        }
+
+        /// <summary>Each target gets the native arguments as managed values: strings, wrappers or plain values.</summary>
+        private static nint RunTargets(nint self, void** args)
+        {
+            foreach (Delegate target in TargetsOf(self))
+            {
+                var parameters = target.Method.GetParameters();
+                var values = new object[parameters.Length];
+                for (int i = 0; i < values.Length; i++)
+                {
+                    Type type = parameters[i].ParameterType;
+                    values[i] = type == typeof(string) ? IL2CPP.Il2CppStringToManaged((nint)args[i])
+                        : typeof(Il2CppObjectBase).IsAssignableFrom(type) ? typeof(Il2CppObjectPool).GetMethod("Get").MakeGenericMethod(type).Invoke(null, new object[] { (nint)args[i] })
+                        : Marshal.PtrToStructure((nint)args[i], type);
+                }
+                target.DynamicInvoke(values);
+            }
+            return 0;
+        }
+    }
+}
+
+namespace Il2CppInterop.Runtime.InteropTypes.Fields { public sealed class NamespaceMarker { } }

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using Il2Cpp;
 using UnityEngine;
 
 namespace Plants.Cabbage
@@ -9,6 +10,13 @@ namespace Plants.Cabbage
     /// </summary>
     public class SplitPea : PeaShooter
     {
+        /// <summary>
+        /// The runtime makes the managed object of an injected class through this constructor.
+        /// </summary>
+        public SplitPea(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public override Bullet Shoot1()
         {
             var ratio = 0.3f;

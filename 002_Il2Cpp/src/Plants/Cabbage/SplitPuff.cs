@@ -1,3 +1,4 @@
+using Il2Cpp;
 using UnityEngine;
 
 namespace Plants.Cabbage
@@ -7,6 +8,13 @@ namespace Plants.Cabbage
     /// </summary>
     public class SplitPuff : SplitPea
     {
+        /// <summary>
+        /// The runtime makes the managed object of an injected class through this constructor.
+        /// </summary>
+        public SplitPuff(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public override Bullet Shoot1()
         {
             var ratio = 0.3f;
