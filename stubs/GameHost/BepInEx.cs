@@ -11,10 +11,7 @@ namespace BepInEx
     {
         public BepInPlugin(string GUID, string Name, string Version)
         {
-            this.GUID = GUID;
         }
-
-        public string GUID { get; }
     }
 }
 

@@ -165,6 +165,11 @@ namespace UnityEngine
     /// <summary>An orthographic camera looking at the plane z = 0, as a 2D game uses it.</summary>
     public sealed class Camera : Behaviour
     {
+        static Camera()
+        {
+            Class<Camera>("Camera");
+        }
+
         public Camera(nint pointer) : base(pointer)
         {
         }
