@@ -7,7 +7,6 @@ using System.Text.Json.Serialization;
 namespace PVZRHTools;
 
 [JsonSourceGenerationOptions(WriteIndented = true)]
-[JsonSerializable(typeof(ModifierSaveModel))]
 internal partial class ModifierSaveModelSGC : JsonSerializerContext
 {
 }
