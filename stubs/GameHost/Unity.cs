@@ -88,14 +88,7 @@ namespace UnityEngine
         internal void AttachTo(GameObject owner) => Write(GameObjectField, owner.Pointer);
     }
 
-    public class Behaviour : Component
-    {
-        public Behaviour(nint pointer) : base(pointer)
-        {
-        }
-    }
-
-    public class MonoBehaviour : Behaviour
+    public class MonoBehaviour : Component
     {
         public MonoBehaviour(nint pointer) : base(pointer)
         {
@@ -163,7 +156,7 @@ namespace UnityEngine
     }
 
     /// <summary>An orthographic camera looking at the plane z = 0, as a 2D game uses it.</summary>
-    public sealed class Camera : Behaviour
+    public sealed class Camera : Component
     {
         static Camera()
         {
@@ -214,7 +207,7 @@ namespace UnityEngine
         }
     }
 
-    public class Collider2D : Behaviour
+    public class Collider2D : Component
     {
         public Collider2D(nint pointer) : base(pointer)
         {
@@ -228,7 +221,7 @@ namespace UnityEngine
         }
     }
 
-    public sealed class Animator : Behaviour
+    public sealed class Animator : Component
     {
         public Animator(nint pointer) : base(pointer)
         {
@@ -284,7 +277,7 @@ namespace UnityEngine.UI
 
 namespace UnityEngine.Rendering
 {
-    public sealed class SortingGroup : Behaviour
+    public sealed class SortingGroup : Component
     {
         public SortingGroup(nint pointer) : base(pointer)
         {
