@@ -27,8 +27,8 @@ public abstract partial class X86 : Il2CppSystem.Object
             [CachedScanResults(RefRangeStart = 33479, RefRangeEnd = 33528, XrefRangeStart = 33479, XrefRangeEnd = 33528, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                // The native call writes any thrown managed exception into this slot. It has to
-                // start at zero so the check after the call can tell whether something was thrown.
+                // The native call writes any thrown managed exception into this slot, and zero when
+                // nothing was thrown, so the check after the call can tell the two apart.
                 IntPtr exception = default(IntPtr);
                 // The native getter takes no parameters, so a null argument array is passed.
                 IntPtr* args = null;
