@@ -164,10 +164,6 @@ namespace Il2CppInterop.Runtime
             {
                 return body(obj, param);
             }
-            catch (NativeException thrown)
-            {
-                exc = thrown.ExceptionObject;
-            }
             catch (Exception failure)
             {
                 exc = NativeHost.NewException(failure.Message);

@@ -10,14 +10,6 @@ namespace GameHost
     /// <summary>A native method body: the instance (zero for a static method) and the argument slots.</summary>
     public unsafe delegate nint NativeBody(nint instance, void** args);
 
-    /// <summary>Thrown by a native body to throw a native exception object.</summary>
-    public sealed class NativeException : Exception
-    {
-        public NativeException(nint exceptionObject) => ExceptionObject = exceptionObject;
-
-        public nint ExceptionObject { get; }
-    }
-
     public static unsafe class NativeHost
     {
         private static readonly Dictionary<nint, NativeBody> Bodies = new();
