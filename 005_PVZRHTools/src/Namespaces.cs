@@ -1,4 +1,4 @@
-// Namespaces that ModifierSaveModelSGC.2.cs imports; nothing of them is used.
+// Namespaces that ModifierSaveModelSGC.Options.cs imports; nothing of them is used.
 namespace PVZRHTools.HotkeyService { }
 namespace PVZRHTools.Module { }
 namespace PVZRHTools.Utils { }
