@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace GameHost.Example;
 
-/// <summary>The game's state and methods, through the wrappers of part 002.</summary>
+/// <summary>The game's state and methods, through the wrappers in Il2Cpp.</summary>
 public static unsafe class Game
 {
     public static nint Class(string name) => IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", name);

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests;
 
-// Job 1: the SSE wrappers pass their arguments to the native routine and unbox what it returns.
+// The SSE wrappers pass their arguments to the native routine and unbox what it returns.
 public unsafe class BurstIntrinsicsTests
 {
     private static nint Method(uint token) =>

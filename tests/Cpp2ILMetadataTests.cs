@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests;
 
-// Job 5: the Cpp2IL metadata that part 003 carries is read back by reflection.
+// The Cpp2IL metadata that Cpp2ILInjected carries is read back by reflection.
 public class Cpp2ILMetadataTests
 {
     private const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;

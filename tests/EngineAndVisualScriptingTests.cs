@@ -8,7 +8,7 @@ namespace Tests;
 
 public unsafe class EngineAndVisualScriptingTests
 {
-    // Job 6: the wrapper builds a native ExitGUIException and runs its constructor on it; thrown,
+    // The wrapper builds a native ExitGUIException and runs its constructor on it; thrown,
     // it is reported as that exception.
     [Fact]
     public void ExitGUIExceptionIsConstructedAndThrown()
@@ -23,7 +23,7 @@ public unsafe class EngineAndVisualScriptingTests
         Assert.Equal("UnityEngine.ExitGUIException: exit", thrown.Message);
     }
 
-    // Job 7: each handler is a new native object of its own class, built by its native constructor.
+    // Each handler is a new native object of its own class, built by its native constructor.
     [Fact]
     public void HandlersAreConstructedNatively()
     {

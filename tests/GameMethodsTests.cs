@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests;
 
-// Job 3: game methods are called through the runtime.
+// Game methods are called through the runtime.
 public unsafe class GameMethodsTests
 {
     private static readonly nint SuperSkill = IL2CPP.GetIl2CppMethod(Host.Class("Plant"), false, "SuperSkill", "System.Boolean");

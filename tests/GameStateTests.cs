@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests;
 
-// Job 2: game state is read and written through native memory.
+// Game state is read and written through native memory.
 public class GameStateTests
 {
     [Fact]

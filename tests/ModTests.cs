@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests;
 
-// Job 4: the mod's start registers its classes, and the host runs them.
+// The mod's start registers its classes, and the host runs them.
 public unsafe class ModTests
 {
     public ModTests() => ModLoader.LoadPlugins(typeof(Il2Cpp.Plugin).Assembly);

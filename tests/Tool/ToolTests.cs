@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests.Tool;
 
-// Job 8, the parts of the WPF tool that hold no UI: its saved settings and its hotkey view models.
+// The parts of the WPF tool that hold no UI: its saved settings and its hotkey view models.
 public class ToolTests
 {
     [Fact]
