@@ -85,7 +85,7 @@ public class AbyssBuffButton : AbyssButton
 		}
 		set
 		{
-			*(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sold)) = (value ? ((byte)1) : ((byte)0));
+			*((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sold)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 

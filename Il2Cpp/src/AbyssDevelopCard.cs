@@ -41,12 +41,12 @@ public class AbyssDevelopCard : MonoBehaviour
             // thePlantType is a value stored inline in the object. It is read and written directly
             // at its offset, and no write barrier is needed because it holds no reference.
             nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thePlantType);
-            return *(PlantType*)((nint)intPtr);
+            return *(PlantType*)intPtr;
         }
         set
         {
             nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thePlantType);
-            *(PlantType*)((nint)intPtr) = value;
+            *(PlantType*)intPtr = value;
         }
     }
 

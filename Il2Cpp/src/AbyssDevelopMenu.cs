@@ -22,7 +22,7 @@ namespace Il2Cpp
                 // The field offset is read from the field info resolved in the static constructor,
                 // so the address is correct only while that field still exists under this name in
                 // the loaded class.
-                var ptr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pageHead);
+                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pageHead);
                 var objectPtr = *(IntPtr*)(void*)ptr;
                 // A zero pointer in the field comes back as null; any other pointer is wrapped
                 // through the object pool rather than with a new wrapper each time.
@@ -30,7 +30,7 @@ namespace Il2Cpp
             }
             set
             {
-                var ptr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The store goes through the runtime's write barrier so the native garbage
                 // collector records the new reference; writing the pointer straight into the field
                 // would skip that. Passing null stores a zero pointer.
@@ -42,13 +42,13 @@ namespace Il2Cpp
         {
             get
             {
-                var ptr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cardPrefab);
+                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cardPrefab);
                 var objectPtr = *(IntPtr*)(void*)ptr;
                 return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(objectPtr);
             }
             set
             {
-                var ptr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cardPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -57,14 +57,14 @@ namespace Il2Cpp
         {
             get
             {
-                var ptr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedType);
+                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedType);
                 // Returns a copy of the stored value, so changing the result does not change the
                 // field until it is assigned back.
                 return *(PlantType*)(void*)ptr;
             }
             set
             {
-                *(PlantType*)((byte*)(void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedType)) = value;
+                *(PlantType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedType)) = value;
             }
         }
 
@@ -72,13 +72,13 @@ namespace Il2Cpp
         {
             get
             {
-                var ptr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showPlant);
+                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showPlant);
                 var objectPtr = *(IntPtr*)(void*)ptr;
                 return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<AbyssDevelopCard>(objectPtr);
             }
             set
             {
-                var ptr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showPlant)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -87,13 +87,13 @@ namespace Il2Cpp
         {
             get
             {
-                var ptr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upgradeTextInfo);
+                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upgradeTextInfo);
                 var objectPtr = *(IntPtr*)(void*)ptr;
                 return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<TextMeshProUGUI>(objectPtr);
             }
             set
             {
-                var ptr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upgradeTextInfo)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -102,13 +102,13 @@ namespace Il2Cpp
         {
             get
             {
-                var ptr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentMoney);
+                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentMoney);
                 var objectPtr = *(IntPtr*)(void*)ptr;
                 return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<TextMeshProUGUI>(objectPtr);
             }
             set
             {
-                var ptr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentMoney)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }

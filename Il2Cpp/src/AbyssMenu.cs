@@ -64,7 +64,7 @@ public class AbyssMenu : BaseMenu
         {
             // The field lies at a byte offset from the native object start. For example, with the
             // object at 0x1000 and offset 0x18, the slot is read at 0x1018.
-            nint source = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entrances);
+            nint source = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entrances);
             nint intPtr = *(nint*)source;
             // A zero slot maps to null. Otherwise the pool returns a wrapper for that native
             // pointer.
@@ -72,7 +72,7 @@ public class AbyssMenu : BaseMenu
         }
         set
         {
-            nint pointer = ((Il2CppObjectBase)this).Pointer;
+            nint pointer = this.Pointer;
             // The write goes through the GC write barrier so the collector sees the new reference.
             // A raw store could leave the referenced object unreachable to it. A null value stores
             // a zero pointer.
@@ -84,13 +84,13 @@ public class AbyssMenu : BaseMenu
     {
         get
         {
-            nint source = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levelInfo);
+            nint source = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levelInfo);
             nint intPtr = *(nint*)source;
             return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppTMPro.TextMeshProUGUI>>(intPtr);
         }
         set
         {
-            nint pointer = ((Il2CppObjectBase)this).Pointer;
+            nint pointer = this.Pointer;
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levelInfo), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -99,13 +99,13 @@ public class AbyssMenu : BaseMenu
     {
         get
         {
-            nint source = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_backgroundSprites);
+            nint source = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_backgroundSprites);
             nint intPtr = *(nint*)source;
             return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UnityEngine.Sprite>>(intPtr);
         }
         set
         {
-            nint pointer = ((Il2CppObjectBase)this).Pointer;
+            nint pointer = this.Pointer;
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_backgroundSprites), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -114,13 +114,13 @@ public class AbyssMenu : BaseMenu
     {
         get
         {
-            nint source = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_backgroundImage);
+            nint source = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_backgroundImage);
             nint intPtr = *(nint*)source;
             return (intPtr == 0) ? null : Il2CppObjectPool.Get<UnityEngine.UI.Image>(intPtr);
         }
         set
         {
-            nint pointer = ((Il2CppObjectBase)this).Pointer;
+            nint pointer = this.Pointer;
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_backgroundImage), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -129,14 +129,14 @@ public class AbyssMenu : BaseMenu
     {
         get
         {
-            nint source = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSelectLevel);
+            nint source = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSelectLevel);
             return *(int*)source;
         }
         set
         {
             // This is a plain int with no object reference, so a direct store needs no write
             // barrier.
-            nint dest = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSelectLevel);
+            nint dest = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSelectLevel);
             *(int*)dest = value;
         }
     }
@@ -145,13 +145,13 @@ public class AbyssMenu : BaseMenu
     {
         get
         {
-            nint source = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SceneName);
+            nint source = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SceneName);
             nint intPtr = *(nint*)source;
             return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<SceneType, string>>(intPtr);
         }
         set
         {
-            nint pointer = ((Il2CppObjectBase)this).Pointer;
+            nint pointer = this.Pointer;
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SceneName), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -160,13 +160,13 @@ public class AbyssMenu : BaseMenu
     {
         get
         {
-            nint source = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BgDic);
+            nint source = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BgDic);
             nint intPtr = *(nint*)source;
             return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<SceneType, int>>(intPtr);
         }
         set
         {
-            nint pointer = ((Il2CppObjectBase)this).Pointer;
+            nint pointer = this.Pointer;
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BgDic), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }

@@ -76,7 +76,7 @@ public class AlmanacMenu : BaseMenu
 		{
 			// The field lives at a runtime-reported offset from the native object's base. A zero
 			// slot means the field is unset and is returned as null rather than wrapped.
-			IntPtr* value = (IntPtr*)(void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentShowCtrl));
+			IntPtr* value = (IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentShowCtrl));
 			if (*value == IntPtr.Zero)
 			{
 				return null;
@@ -90,7 +90,7 @@ public class AlmanacMenu : BaseMenu
 			Il2CppObjectBase val = value;
 			// The store goes through the GC write barrier rather than a raw pointer write, so the
 			// collector tracks the new reference. Assigning null stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, ((object)val == null) ? IntPtr.Zero : ((IntPtr)val.Pointer));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, ((object)val == null) ? IntPtr.Zero : val.Pointer);
 		}
 	}
 
@@ -98,7 +98,7 @@ public class AlmanacMenu : BaseMenu
 	{
 		get
 		{
-			IntPtr* value = (IntPtr*)(void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plants));
+			IntPtr* value = (IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plants));
 			if (*value == IntPtr.Zero)
 			{
 				return null;
@@ -110,7 +110,7 @@ public class AlmanacMenu : BaseMenu
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = (IntPtr)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plants);
 			Il2CppObjectBase val = value;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, ((object)val == null) ? IntPtr.Zero : ((IntPtr)val.Pointer));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, ((object)val == null) ? IntPtr.Zero : val.Pointer);
 		}
 	}
 
@@ -118,7 +118,7 @@ public class AlmanacMenu : BaseMenu
 	{
 		get
 		{
-			IntPtr* value = (IntPtr*)(void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plants2));
+			IntPtr* value = (IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plants2));
 			if (*value == IntPtr.Zero)
 			{
 				return null;
@@ -130,7 +130,7 @@ public class AlmanacMenu : BaseMenu
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = (IntPtr)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plants2);
 			Il2CppObjectBase val = value;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, ((object)val == null) ? IntPtr.Zero : ((IntPtr)val.Pointer));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, ((object)val == null) ? IntPtr.Zero : val.Pointer);
 		}
 	}
 
@@ -138,7 +138,7 @@ public class AlmanacMenu : BaseMenu
 	{
 		get
 		{
-			IntPtr* value = (IntPtr*)(void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombies));
+			IntPtr* value = (IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombies));
 			if (*value == IntPtr.Zero)
 			{
 				return null;
@@ -150,7 +150,7 @@ public class AlmanacMenu : BaseMenu
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = (IntPtr)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombies);
 			Il2CppObjectBase val = value;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, ((object)val == null) ? IntPtr.Zero : ((IntPtr)val.Pointer));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, ((object)val == null) ? IntPtr.Zero : val.Pointer);
 		}
 	}
 
@@ -158,7 +158,7 @@ public class AlmanacMenu : BaseMenu
 	{
 		get
 		{
-			IntPtr* value = (IntPtr*)(void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_help));
+			IntPtr* value = (IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_help));
 			if (*value == IntPtr.Zero)
 			{
 				return null;
@@ -170,7 +170,7 @@ public class AlmanacMenu : BaseMenu
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = (IntPtr)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_help);
 			Il2CppObjectBase val = value;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, ((object)val == null) ? IntPtr.Zero : ((IntPtr)val.Pointer));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, ((object)val == null) ? IntPtr.Zero : val.Pointer);
 		}
 	}
 
@@ -178,7 +178,7 @@ public class AlmanacMenu : BaseMenu
 	{
 		get
 		{
-			IntPtr* value = (IntPtr*)(void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentShowObject));
+			IntPtr* value = (IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentShowObject));
 			if (*value == IntPtr.Zero)
 			{
 				return null;
@@ -190,7 +190,7 @@ public class AlmanacMenu : BaseMenu
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = (IntPtr)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentShowObject);
 			Il2CppObjectBase val = value;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, ((object)val == null) ? IntPtr.Zero : ((IntPtr)val.Pointer));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, ((object)val == null) ? IntPtr.Zero : val.Pointer);
 		}
 	}
 
@@ -202,7 +202,7 @@ public class AlmanacMenu : BaseMenu
 	{
 		get
 		{
-			IntPtr* value = (IntPtr*)(void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cols));
+			IntPtr* value = (IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cols));
 			if (*value == IntPtr.Zero)
 			{
 				return null;
@@ -214,7 +214,7 @@ public class AlmanacMenu : BaseMenu
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = (IntPtr)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cols);
 			Il2CppObjectBase val = value;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, ((object)val == null) ? IntPtr.Zero : ((IntPtr)val.Pointer));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, ptr, ((object)val == null) ? IntPtr.Zero : val.Pointer);
 		}
 	}
 

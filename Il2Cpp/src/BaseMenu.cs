@@ -161,14 +161,14 @@ namespace Il2Cpp
             {
                 Il2CppSystem.Collections.Generic.List<UnityEngine.Collider2D> result;
                 // A zero pointer in the field maps to null rather than to a wrapper.
-                if (*(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_collider2Ds)) == IntPtr.Zero)
+                if (*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_collider2Ds)) == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
                     // Turns the stored native pointer into a managed List wrapper.
-                    Il2CppSystem.Collections.Generic.List<UnityEngine.Collider2D> obj = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UnityEngine.Collider2D>>(*(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_collider2Ds)));
+                    Il2CppSystem.Collections.Generic.List<UnityEngine.Collider2D> obj = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UnityEngine.Collider2D>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_collider2Ds)));
                     result = obj;
                 }
 
@@ -179,7 +179,7 @@ namespace Il2Cpp
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The store goes through the GC write barrier because the field holds an object
                 // reference. A plain pointer write would bypass the collector's tracking.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_collider2Ds)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_collider2Ds), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -188,14 +188,14 @@ namespace Il2Cpp
             get
             {
                 // The field is stored as one byte, and any nonzero value reads as true.
-                return *(byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__interactable)) != 0;
+                return *(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__interactable)) != 0;
             }
 
             // Writes exactly 1 or 0. A plain store is enough because the field holds no object
             // reference.
             set
             {
-                *(byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__interactable)) = (value ? ((byte)1) : ((byte)0));
+                *(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__interactable)) = (value ? ((byte)1) : ((byte)0));
             }
         }
     }

@@ -350,14 +350,14 @@ public partial class Board : MonoBehaviour
                 IntPtr value;
                 // The native static field is copied into a local pointer. A zero pointer means the
                 // field is unset and maps to null instead of a wrapper.
-                IL2CPP.il2cpp_field_static_get_value(Board.__c.NativeFieldInfoPtr___9, (void*)(&value));
+                IL2CPP.il2cpp_field_static_get_value(Board.__c.NativeFieldInfoPtr___9, &value);
                 IntPtr value2 = value;
                 // Il2CppObjectPool.Get is used so the same native object maps to a pooled managed
                 // wrapper rather than a new one each time.
                 return (!(value2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Board.__c>(value2) : null;
             }
             // Assigning null stores a zero pointer in the native static field.
-            set { IL2CPP.il2cpp_field_static_set_value(Board.__c.NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value)); }
+            set { IL2CPP.il2cpp_field_static_set_value(Board.__c.NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); }
         }
 
         /// <summary>
@@ -369,13 +369,13 @@ public partial class Board : MonoBehaviour
             get
             {
                 IntPtr value;
-                IL2CPP.il2cpp_field_static_get_value(Board.__c.NativeFieldInfoPtr___9__134_0, (void*)(&value));
+                IL2CPP.il2cpp_field_static_get_value(Board.__c.NativeFieldInfoPtr___9__134_0, &value);
                 IntPtr value2 = value;
                 return (!(value2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Func<Plant, bool>>(value2) : null;
             }
             // Writing this replaces the filter that native code reuses. Any Func<Plant, bool>
             // stored here affects later native sun counts.
-            set { IL2CPP.il2cpp_field_static_set_value(Board.__c.NativeFieldInfoPtr___9__134_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value)); }
+            set { IL2CPP.il2cpp_field_static_set_value(Board.__c.NativeFieldInfoPtr___9__134_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); }
         }
 
         /// <summary>
@@ -387,7 +387,7 @@ public partial class Board : MonoBehaviour
         public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Board.__c>.NativeClassPtr))
         {
             // The constructor takes no arguments, so null is passed as the argument array.
-            IL2CPP.il2cpp_runtime_invoke(Board.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(Board.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             // A native exception reported through exc is rethrown as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -401,14 +401,14 @@ public partial class Board : MonoBehaviour
         {
             // This call's result is discarded. Its only effect is to throw early when this wrapper
             // has no native object, before the argument buffer is built.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A single-slot argument buffer on the stack. It is only valid for the duration of
             // this call, which is fine because the native invoke is synchronous.
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)p);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(p);
             // p is converted without a not-null check, unlike this. What a null plant means is up
             // to the native filter.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Board.__c.NativeMethodInfoPtr__GetSun_b__134_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out var exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Board.__c.NativeMethodInfoPtr__GetSun_b__134_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed bool. Unboxing yields a pointer to its one-byte
             // payload, which is read directly.
@@ -424,12 +424,12 @@ public partial class Board : MonoBehaviour
         {
             // This result is discarded as well. The call only guards against a missing native
             // object.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)p);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(p);
             // Any exception raised inside the native filter comes back through exc rather than
             // unwinding here.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Board.__c.NativeMethodInfoPtr__CreateSolar_b__206_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out var exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Board.__c.NativeMethodInfoPtr__CreateSolar_b__206_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boxed result is read in place. No managed copy of the box is kept.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

@@ -550,7 +550,7 @@ public unsafe class Bullet : MonoBehaviour
 		// value is always one of the two canonical encodings whatever bool value comes in.
 		set
 		{
-			*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_hit)) = (value ? (byte)1 : (byte)0);
+			*((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_hit)) = (value ? (byte)1 : (byte)0);
 		}
 	}
 
@@ -563,7 +563,7 @@ public unsafe class Bullet : MonoBehaviour
 		}
 		set
 		{
-			*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_isZombieBullet)) = (value ? (byte)1 : (byte)0);
+			*((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_isZombieBullet)) = (value ? (byte)1 : (byte)0);
 		}
 	}
 
@@ -576,7 +576,7 @@ public unsafe class Bullet : MonoBehaviour
 		}
 		set
 		{
-			*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_isLand)) = (value ? (byte)1 : (byte)0);
+			*((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_isLand)) = (value ? (byte)1 : (byte)0);
 		}
 	}
 
@@ -589,7 +589,7 @@ public unsafe class Bullet : MonoBehaviour
 		}
 		set
 		{
-			*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_melonSputter)) = (value ? (byte)1 : (byte)0);
+			*((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_melonSputter)) = (value ? (byte)1 : (byte)0);
 		}
 	}
 
@@ -602,7 +602,7 @@ public unsafe class Bullet : MonoBehaviour
 		}
 		set
 		{
-			*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_umbrellaed)) = (value ? (byte)1 : (byte)0);
+			*((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_umbrellaed)) = (value ? (byte)1 : (byte)0);
 		}
 	}
 
@@ -615,7 +615,7 @@ public unsafe class Bullet : MonoBehaviour
 		}
 		set
 		{
-			*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_goldMagneted)) = (value ? (byte)1 : (byte)0);
+			*((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_goldMagneted)) = (value ? (byte)1 : (byte)0);
 		}
 	}
 
@@ -628,7 +628,7 @@ public unsafe class Bullet : MonoBehaviour
 		}
 		set
 		{
-			*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_goldThreeTorch)) = (value ? (byte)1 : (byte)0);
+			*((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_goldThreeTorch)) = (value ? (byte)1 : (byte)0);
 		}
 	}
 
@@ -641,7 +641,7 @@ public unsafe class Bullet : MonoBehaviour
 		}
 		set
 		{
-			*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_accelerate)) = (value ? (byte)1 : (byte)0);
+			*((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_accelerate)) = (value ? (byte)1 : (byte)0);
 		}
 	}
 
@@ -755,7 +755,7 @@ public unsafe class Bullet : MonoBehaviour
 		}
 		set
 		{
-			*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_dying)) = (value ? (byte)1 : (byte)0);
+			*((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet.NativeFieldInfoPtr_dying)) = (value ? (byte)1 : (byte)0);
 		}
 	}
 

@@ -52,7 +52,7 @@ public class Bullet_magicTrack : Bullet
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         void** __params = null;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -63,7 +63,7 @@ public class Bullet_magicTrack : Bullet
         IntPtr exc;
         void** __params = null;
         // il2cpp_object_new only allocates, so the native constructor must be invoked explicitly.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     /// <summary>

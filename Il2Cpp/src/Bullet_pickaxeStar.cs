@@ -21,14 +21,14 @@ public class Bullet_pickaxeStar : Bullet_star
   public override unsafe void HitZombie(Zombie zombie)
   {
     // Throws before any argument is marshalled if this wrapper has no live native object.
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     // One slot per native parameter. A null zombie is passed as a zero pointer, not rejected.
     IntPtr* zero = stackalloc IntPtr[1];
-    *zero = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) zombie);
+    *zero = IL2CPP.Il2CppObjectBaseToPtr(zombie);
     IntPtr exc;
     // The method is resolved on the object's runtime class, so a native subclass override runs
     // instead of this class's method.
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Bullet_pickaxeStar.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) zero, out exc);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_pickaxeStar.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) zero, out exc);
     // A non-zero exc means the native call threw. It is rethrown here as a managed exception.
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
@@ -37,9 +37,9 @@ public class Bullet_pickaxeStar : Bullet_star
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 20169, XrefRangeEnd = 20179, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   public override unsafe void HitLand()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Bullet_pickaxeStar.NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_pickaxeStar.NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -49,7 +49,7 @@ public class Bullet_pickaxeStar : Bullet_star
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Bullet_pickaxeStar>.NativeClassPtr))
   {
     IntPtr exc;
-    IL2CPP.il2cpp_runtime_invoke(Bullet_pickaxeStar.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(Bullet_pickaxeStar.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 

@@ -26,10 +26,10 @@ public class Bullet_pierce : Bullet
     [CallerCount(0)]
     public virtual unsafe void SetPenetrationTime()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num;
         // The method takes no parameters, so a null argument array is passed.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Bullet_pierce.NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_pierce.NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
         // num carries the native exception pointer. Zero means the call completed.
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
@@ -43,7 +43,7 @@ public class Bullet_pierce : Bullet
         // constructor on that object, called directly because constructors are not dispatched
         // virtually.
         IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(Bullet_pierce.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out num);
+        IL2CPP.il2cpp_runtime_invoke(Bullet_pierce.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -59,12 +59,12 @@ public class Bullet_pierce : Bullet
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 20179, XrefRangeEnd = 20188, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void OnTriggerEnter2D(Collider2D collision)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The collider is passed as its native pointer. A null collision becomes a zero pointer.
         IntPtr* zero = stackalloc IntPtr[1];
-        *zero = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) collision);
+        *zero = IL2CPP.Il2CppObjectBaseToPtr(collision);
         IntPtr exc;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Bullet_pierce.NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) zero, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_pierce.NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) zero, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -72,9 +72,9 @@ public class Bullet_pierce : Bullet
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 20188, XrefRangeEnd = 20189, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void InitData()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Bullet_pierce.NativeMethodInfoPtr_InitData_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_pierce.NativeMethodInfoPtr_InitData_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -82,12 +82,12 @@ public class Bullet_pierce : Bullet
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 20189, XrefRangeEnd = 20193, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void TrackZombie(Zombie zombie)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Same one-slot layout, holding the tracked zombie's native pointer.
         IntPtr* zero = stackalloc IntPtr[1];
-        *zero = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) zombie);
+        *zero = IL2CPP.Il2CppObjectBaseToPtr(zombie);
         IntPtr exc;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Bullet_pierce.NativeMethodInfoPtr_TrackZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) zero, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_pierce.NativeMethodInfoPtr_TrackZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) zero, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

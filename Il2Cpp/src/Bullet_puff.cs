@@ -19,11 +19,11 @@ public class Bullet_puff : Bullet
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 20224, XrefRangeEnd = 20234, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void HitLand()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         // Dispatch goes through the object's runtime class, so a native override of HitLand is the
         // one that runs.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Bullet_puff.NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_puff.NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
         // Native exceptions arrive in exc and are rethrown here as managed ones.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -36,7 +36,7 @@ public class Bullet_puff : Bullet
         // The chained il2cpp_object_new only allocates. This invoke runs the native constructor on
         // the new object.
         IntPtr exc;
-        IL2CPP.il2cpp_runtime_invoke(Bullet_puff.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(Bullet_puff.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -51,12 +51,12 @@ public class Bullet_puff : Bullet
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 20219, XrefRangeEnd = 20224, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void HitZombie(Zombie zombie)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // A single argument slot holding the zombie's native pointer. A null zombie becomes zero.
         IntPtr* zero = stackalloc IntPtr[1];
-        *zero = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) zombie);
+        *zero = IL2CPP.Il2CppObjectBaseToPtr(zombie);
         IntPtr exc;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Bullet_puff.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) zero, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_puff.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) zero, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -34,7 +34,7 @@ public class Bullet_springMelon : Bullet_fireMelon
 			// This throws if the wrapper no longer points at a native object, before any memory is
 			// read at the field offset.
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = *(IntPtr*)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fire));
+			IntPtr value = *(IntPtr*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fire));
 			GameObject result;
 			// A zero slot means the native field is empty. It maps to null rather than to a
 			// wrapper around address zero.
@@ -52,7 +52,7 @@ public class Bullet_springMelon : Bullet_fireMelon
 			// The store goes through the runtime's write barrier so the garbage collector sees the
 			// new reference. A plain pointer write could let the object be collected while still
 			// referenced.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fire)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fire), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

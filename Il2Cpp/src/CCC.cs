@@ -38,7 +38,7 @@ namespace Il2Cpp
             {
                 IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CCC.NativeFieldInfoPtr_animator));
                 Animator result;
-                if (intPtr != (IntPtr)0)
+                if (intPtr != IntPtr.Zero)
                 {
                     result = Il2CppObjectPool.Get<Animator>(intPtr);
                 }
@@ -65,7 +65,7 @@ namespace Il2Cpp
             {
                 IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CCC.NativeFieldInfoPtr_rb));
                 Rigidbody2D result;
-                if (intPtr != (IntPtr)0)
+                if (intPtr != IntPtr.Zero)
                 {
                     result = Il2CppObjectPool.Get<Rigidbody2D>(intPtr);
                 }

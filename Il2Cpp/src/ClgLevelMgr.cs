@@ -58,14 +58,14 @@ namespace Il2Cpp
             {
                 // Reads the 32-bit field straight from native memory at its offset. No range is
                 // checked, so any int stored natively comes back unchanged.
-                return *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPage));
+                return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPage));
             }
 
             // A plain store suffices because the field is a value type. No bounds check is made,
             // so any int, including negatives, is written as given.
             set
             {
-                *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPage)) = value;
+                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPage)) = value;
             }
         }
     }

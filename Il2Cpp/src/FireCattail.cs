@@ -15,14 +15,14 @@ public class FireCattail : CattailPlant
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 41663, XrefRangeEnd = 41678, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   public override unsafe Bullet Shoot1()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
     // Resolved on the object's runtime class, so a native subclass override runs instead of this
     // class's Shoot1.
-    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), FireCattail.NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FireCattail.NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     // Zero means no bullet was produced and maps to null.
-    return obj == IntPtr.Zero ? (Bullet) null : Il2CppObjectPool.Get<Bullet>(obj);
+    return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<Bullet>(obj);
   }
 
   [CallerCount(12)]
@@ -31,7 +31,7 @@ public class FireCattail : CattailPlant
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FireCattail>.NativeClassPtr))
   {
     IntPtr exc;
-    IL2CPP.il2cpp_runtime_invoke(FireCattail.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(FireCattail.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 

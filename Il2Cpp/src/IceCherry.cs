@@ -72,7 +72,7 @@ namespace Il2Cpp
         public override unsafe UnityEngine.GameObject InitText() {
             var __this = this;
             System.IntPtr __exception = default;
-            var __result0 = (IntPtr)IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(__this.Pointer, NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0), __this.Pointer, null, out __exception);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(__this.Pointer, NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0), __this.Pointer, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             UnityEngine.GameObject __result;
             // A zero native result becomes null rather than a wrapper around nothing.
@@ -113,25 +113,25 @@ namespace Il2Cpp
             get {
                 // The field offset is fetched on every access and added to the object address. The
                 // stored reference is wrapped, or returned as null when it is zero.
-                IntPtr __fieldPtr = *(IntPtr*)((IntPtr)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_energyText));
+                IntPtr __fieldPtr = *(IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_energyText));
                 return __fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppTMPro.TextMeshPro>(__fieldPtr);
             }
             set {
                 var __this = this;
                 // Reference writes go through the GC write barrier so the collector sees the new
                 // reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__this.Pointer, (IntPtr)__this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_energyText), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(__this.Pointer, __this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_energyText), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
         public unsafe Il2CppTMPro.TextMeshPro energyTextShadow {
             get {
-                IntPtr __fieldPtr = *(IntPtr*)((IntPtr)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_energyTextShadow));
+                IntPtr __fieldPtr = *(IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_energyTextShadow));
                 return __fieldPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppTMPro.TextMeshPro>(__fieldPtr);
             }
             set {
                 var __this = this;
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__this.Pointer, (IntPtr)__this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_energyTextShadow), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(__this.Pointer, __this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_energyTextShadow), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

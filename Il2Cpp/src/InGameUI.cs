@@ -151,7 +151,7 @@ namespace Il2Cpp
 				nint single;
 				// Static fields have no object base, so the value is copied out through the
 				// runtime into a local instead of being read at an offset.
-				IL2CPP.il2cpp_field_static_get_value(InGameUI.NativeFieldInfoPtr_Instance, (void*)(&single));
+				IL2CPP.il2cpp_field_static_get_value(InGameUI.NativeFieldInfoPtr_Instance, &single);
 				// A zero pointer means the static field is unset, and the getter returns null
 				// rather than wrapping address zero.
 				bool flag = single == 0;
@@ -1329,7 +1329,7 @@ namespace Il2Cpp
 				get
 				{
 					nint single;
-					IL2CPP.il2cpp_field_static_get_value(InGameUI.__c.NativeFieldInfoPtr___9, (void*)(&single));
+					IL2CPP.il2cpp_field_static_get_value(InGameUI.__c.NativeFieldInfoPtr___9, &single);
 					bool flag = single == 0;
 					InGameUI.__c result;
 					if (flag)
@@ -1357,7 +1357,7 @@ namespace Il2Cpp
 				get
 				{
 					nint single;
-					IL2CPP.il2cpp_field_static_get_value(InGameUI.__c.NativeFieldInfoPtr___9__43_0, (void*)(&single));
+					IL2CPP.il2cpp_field_static_get_value(InGameUI.__c.NativeFieldInfoPtr___9__43_0, &single);
 					bool flag = single == 0;
 					Il2CppSystem.Func<Plant, bool> result;
 					if (flag)

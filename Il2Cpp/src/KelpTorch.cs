@@ -73,10 +73,10 @@ namespace Il2Cpp
                 // count is a plain int stored inline, so it is read and written at the field
                 // offset with no wrapper and no write barrier. Writes go straight to memory, so no
                 // native code runs when the value changes.
-                return *(int*)((IntPtr)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count));
+                return *(int*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count));
             }
             set {
-                *(int*)((IntPtr)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count)) = value;
+                *(int*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count)) = value;
             }
         }
     }

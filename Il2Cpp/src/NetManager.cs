@@ -55,7 +55,7 @@ namespace Il2Cpp
                 // Static fields have no instance, so the value is copied out of the native static
                 // slot into a local pointer; a zero pointer means the field was never set and maps
                 // to null rather than a wrapper.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NetManager.NativeFieldInfoPtr_socket, (void*) (&i3));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NetManager.NativeFieldInfoPtr_socket, &i3);
                 return i3 == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Net.Sockets.Socket>(i3);
             }
 
@@ -76,7 +76,7 @@ namespace Il2Cpp
             get
             {
                 System.IntPtr i3;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NetManager.NativeFieldInfoPtr_readBuff, (void*) (&i3));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NetManager.NativeFieldInfoPtr_readBuff, &i3);
                 return i3 == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<System.Byte>>(i3);
             }
 
@@ -95,7 +95,7 @@ namespace Il2Cpp
             get
             {
                 System.IntPtr i3;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NetManager.NativeFieldInfoPtr_listeners, (void*) (&i3));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NetManager.NativeFieldInfoPtr_listeners, &i3);
                 return i3 == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<System.String, NetManager.MsgListener>>(i3);
             }
 
@@ -114,7 +114,7 @@ namespace Il2Cpp
             get
             {
                 System.IntPtr i3;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NetManager.NativeFieldInfoPtr_msgList, (void*) (&i3));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NetManager.NativeFieldInfoPtr_msgList, &i3);
                 return i3 == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<System.String>>(i3);
             }
 
@@ -243,7 +243,7 @@ namespace Il2Cpp
                 // must come before Cast; casting a null result would throw instead of yielding an
                 // empty listener.
                 Il2CppSystem.Delegate @delegate = Il2CppSystem.Delegate.Remove(a, b);
-                return @delegate == null ? null : ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) @delegate).Cast<NetManager.MsgListener>();
+                return @delegate == null ? null : @delegate.Cast<NetManager.MsgListener>();
             }
 
             [Il2CppInterop.Common.Attributes.CallerCount(0)]

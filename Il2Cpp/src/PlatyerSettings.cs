@@ -109,11 +109,11 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isSaved));
+			return *(bool*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isSaved));
 		}
 		set
 		{
-			*(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isSaved)) = value;
+			*(bool*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isSaved)) = value;
 		}
 	}
 
@@ -124,7 +124,7 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			nint val = *(nint*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_advLevelCompleted));
+			nint val = *(nint*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_advLevelCompleted));
 			// A zero pointer means the native field holds no object, and the getter returns null,
 			// so callers must null-check before indexing. Otherwise the pool hands back a managed
 			// wrapper for that native array.
@@ -134,7 +134,7 @@ public class PlatyerSettings : Il2CppSystem.Object
 		{
 			// The object pointer is read once so that the barrier call gets both the object and
 			// the field address inside that same object.
-			nint pointer = ((Il2CppObjectBase)this).Pointer;
+			nint pointer = this.Pointer;
 			// The store goes through the garbage collector's write barrier rather than a plain
 			// pointer write, so the native collector learns of the new reference. A bare store
 			// could leave the referenced array unseen by the collector. Passing null stores a zero
@@ -147,12 +147,12 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			nint val = *(nint*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_clgLevelCompleted));
+			nint val = *(nint*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_clgLevelCompleted));
 			return (val == 0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<bool>>(val);
 		}
 		set
 		{
-			nint pointer = ((Il2CppObjectBase)this).Pointer;
+			nint pointer = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_clgLevelCompleted)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -161,12 +161,12 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			nint val = *(nint*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameLevelCompleted));
+			nint val = *(nint*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameLevelCompleted));
 			return (val == 0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<bool>>(val);
 		}
 		set
 		{
-			nint pointer = ((Il2CppObjectBase)this).Pointer;
+			nint pointer = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameLevelCompleted)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -175,11 +175,11 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(int*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_difficulty));
+			return *(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_difficulty));
 		}
 		set
 		{
-			*(int*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_difficulty)) = value;
+			*(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_difficulty)) = value;
 		}
 	}
 
@@ -187,11 +187,11 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(float*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameMusicVolume));
+			return *(float*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameMusicVolume));
 		}
 		set
 		{
-			*(float*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameMusicVolume)) = value;
+			*(float*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameMusicVolume)) = value;
 		}
 	}
 
@@ -199,11 +199,11 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(float*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameSoundVolume));
+			return *(float*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameSoundVolume));
 		}
 		set
 		{
-			*(float*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameSoundVolume)) = value;
+			*(float*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameSoundVolume)) = value;
 		}
 	}
 
@@ -211,11 +211,11 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(float*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameSpeed));
+			return *(float*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameSpeed));
 		}
 		set
 		{
-			*(float*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameSpeed)) = value;
+			*(float*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameSpeed)) = value;
 		}
 	}
 
@@ -223,12 +223,12 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			nint val = *(nint*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_survivalLevelCompleted));
+			nint val = *(nint*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_survivalLevelCompleted));
 			return (val == 0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<bool>>(val);
 		}
 		set
 		{
-			nint pointer = ((Il2CppObjectBase)this).Pointer;
+			nint pointer = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_survivalLevelCompleted)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -237,11 +237,11 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(float*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cameraSize));
+			return *(float*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cameraSize));
 		}
 		set
 		{
-			*(float*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cameraSize)) = value;
+			*(float*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cameraSize)) = value;
 		}
 	}
 
@@ -249,11 +249,11 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(float*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canvasMatch));
+			return *(float*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canvasMatch));
 		}
 		set
 		{
-			*(float*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canvasMatch)) = value;
+			*(float*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canvasMatch)) = value;
 		}
 	}
 
@@ -261,11 +261,11 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootingWithoutGlove));
+			return *(bool*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootingWithoutGlove));
 		}
 		set
 		{
-			*(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootingWithoutGlove)) = value;
+			*(bool*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootingWithoutGlove)) = value;
 		}
 	}
 
@@ -273,11 +273,11 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levelTutor));
+			return *(bool*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levelTutor));
 		}
 		set
 		{
-			*(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levelTutor)) = value;
+			*(bool*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levelTutor)) = value;
 		}
 	}
 
@@ -289,12 +289,12 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			nint val = *(nint*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tutorLevelCompleted));
+			nint val = *(nint*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tutorLevelCompleted));
 			return (val == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(val);
 		}
 		set
 		{
-			nint pointer = ((Il2CppObjectBase)this).Pointer;
+			nint pointer = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tutorLevelCompleted)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -303,12 +303,12 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			nint val = *(nint*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_travelLevelCompleted));
+			nint val = *(nint*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_travelLevelCompleted));
 			return (val == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(val);
 		}
 		set
 		{
-			nint pointer = ((Il2CppObjectBase)this).Pointer;
+			nint pointer = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_travelLevelCompleted)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -317,12 +317,12 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			nint val = *(nint*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skinLevelCompleted));
+			nint val = *(nint*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skinLevelCompleted));
 			return (val == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(val);
 		}
 		set
 		{
-			nint pointer = ((Il2CppObjectBase)this).Pointer;
+			nint pointer = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skinLevelCompleted)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -335,12 +335,12 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			nint val = *(nint*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nameLevelCompleted));
+			nint val = *(nint*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nameLevelCompleted));
 			return (val == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(val);
 		}
 		set
 		{
-			nint pointer = ((Il2CppObjectBase)this).Pointer;
+			nint pointer = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nameLevelCompleted)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -349,11 +349,11 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wheatColor));
+			return *(bool*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wheatColor));
 		}
 		set
 		{
-			*(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wheatColor)) = value;
+			*(bool*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wheatColor)) = value;
 		}
 	}
 
@@ -361,12 +361,12 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			nint val = *(nint*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_achievements));
+			nint val = *(nint*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_achievements));
 			return (val == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Achievement>>(val);
 		}
 		set
 		{
-			nint pointer = ((Il2CppObjectBase)this).Pointer;
+			nint pointer = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_achievements)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -375,11 +375,11 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(int*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_advLevel));
+			return *(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_advLevel));
 		}
 		set
 		{
-			*(int*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_advLevel)) = value;
+			*(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_advLevel)) = value;
 		}
 	}
 
@@ -387,11 +387,11 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(int*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_advZhouMu));
+			return *(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_advZhouMu));
 		}
 		set
 		{
-			*(int*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_advZhouMu)) = value;
+			*(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_advZhouMu)) = value;
 		}
 	}
 
@@ -399,12 +399,12 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			nint val = *(nint*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_randomPlantInZhouMu));
+			nint val = *(nint*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_randomPlantInZhouMu));
 			return (val == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(val);
 		}
 		set
 		{
-			nint pointer = ((Il2CppObjectBase)this).Pointer;
+			nint pointer = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_randomPlantInZhouMu)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -413,11 +413,11 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disablePreSelectInAdv));
+			return *(bool*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disablePreSelectInAdv));
 		}
 		set
 		{
-			*(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disablePreSelectInAdv)) = value;
+			*(bool*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disablePreSelectInAdv)) = value;
 		}
 	}
 
@@ -425,11 +425,11 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_distablexplodeFlash));
+			return *(bool*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_distablexplodeFlash));
 		}
 		set
 		{
-			*(bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_distablexplodeFlash)) = value;
+			*(bool*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_distablexplodeFlash)) = value;
 		}
 	}
 
@@ -442,11 +442,11 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(long*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theMoneyCount));
+			return *(long*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theMoneyCount));
 		}
 		set
 		{
-			*(long*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theMoneyCount)) = value;
+			*(long*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theMoneyCount)) = value;
 		}
 	}
 
@@ -454,12 +454,12 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			nint val = *(nint*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantSkinData));
+			nint val = *(nint*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantSkinData));
 			return (val == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantSkinData>>(val);
 		}
 		set
 		{
-			nint pointer = ((Il2CppObjectBase)this).Pointer;
+			nint pointer = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantSkinData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -468,12 +468,12 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			nint val = *(nint*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bannedInPVPScaryPot));
+			nint val = *(nint*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bannedInPVPScaryPot));
 			return (val == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(val);
 		}
 		set
 		{
-			nint pointer = ((Il2CppObjectBase)this).Pointer;
+			nint pointer = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bannedInPVPScaryPot)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -482,12 +482,12 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			nint val = *(nint*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_abyssDatas));
+			nint val = *(nint*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_abyssDatas));
 			return (val == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<AbyssData>>(val);
 		}
 		set
 		{
-			nint pointer = ((Il2CppObjectBase)this).Pointer;
+			nint pointer = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_abyssDatas)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -496,12 +496,12 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			nint val = *(nint*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_abyssBagDatas));
+			nint val = *(nint*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_abyssBagDatas));
 			return (val == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<AbyssData>>(val);
 		}
 		set
 		{
-			nint pointer = ((Il2CppObjectBase)this).Pointer;
+			nint pointer = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_abyssBagDatas)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -510,12 +510,12 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			nint val = *(nint*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_abyssPlantLevels));
+			nint val = *(nint*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_abyssPlantLevels));
 			return (val == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<AbyssPlantLevel>>(val);
 		}
 		set
 		{
-			nint pointer = ((Il2CppObjectBase)this).Pointer;
+			nint pointer = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_abyssPlantLevels)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -524,12 +524,12 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			nint val = *(nint*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sbyssBuffs));
+			nint val = *(nint*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sbyssBuffs));
 			return (val == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<AbyssBuff>>(val);
 		}
 		set
 		{
-			nint pointer = ((Il2CppObjectBase)this).Pointer;
+			nint pointer = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sbyssBuffs)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -542,12 +542,12 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			nint val = *(nint*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buffsSold));
+			nint val = *(nint*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buffsSold));
 			return (val == 0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<bool>>(val);
 		}
 		set
 		{
-			nint pointer = ((Il2CppObjectBase)this).Pointer;
+			nint pointer = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buffsSold)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -556,11 +556,11 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(int*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_abyssLevel));
+			return *(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_abyssLevel));
 		}
 		set
 		{
-			*(int*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_abyssLevel)) = value;
+			*(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_abyssLevel)) = value;
 		}
 	}
 
@@ -568,11 +568,11 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(int*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_abyssRefreshCount));
+			return *(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_abyssRefreshCount));
 		}
 		set
 		{
-			*(int*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_abyssRefreshCount)) = value;
+			*(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_abyssRefreshCount)) = value;
 		}
 	}
 
@@ -583,11 +583,11 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(int*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_abyssMoney));
+			return *(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_abyssMoney));
 		}
 		set
 		{
-			*(int*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_abyssMoney)) = value;
+			*(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_abyssMoney)) = value;
 		}
 	}
 

@@ -97,7 +97,7 @@ namespace Il2Cpp
                 // An empty field gives null rather than a wrapper. Otherwise the result wraps the
                 // very object this save points to, so edits to the returned list or array change
                 // this save directly.
-                return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SavePlantData>>(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SavePlantData>>(intPtr2);
             }
 
             set
@@ -116,7 +116,7 @@ namespace Il2Cpp
             {
                 IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SurvivalData.NativeFieldInfoPtr_boardData)));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
-                return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<SaveBoardData>(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SaveBoardData>(intPtr2);
             }
 
             set
@@ -135,7 +135,7 @@ namespace Il2Cpp
             {
                 IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SurvivalData.NativeFieldInfoPtr_unlockPlant)));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
-                return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<bool>>(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<bool>>(intPtr2);
             }
 
             set
@@ -151,7 +151,7 @@ namespace Il2Cpp
             {
                 IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SurvivalData.NativeFieldInfoPtr_advancedUpgrades)));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
-                return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<bool>>(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<bool>>(intPtr2);
             }
 
             set
@@ -167,7 +167,7 @@ namespace Il2Cpp
             {
                 IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SurvivalData.NativeFieldInfoPtr_ultimateUpgrades)));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
-                return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<bool>>(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<bool>>(intPtr2);
             }
 
             set
@@ -183,7 +183,7 @@ namespace Il2Cpp
             {
                 IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SurvivalData.NativeFieldInfoPtr_debuffs)));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
-                return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<bool>>(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<bool>>(intPtr2);
             }
 
             set
@@ -202,7 +202,7 @@ namespace Il2Cpp
             {
                 IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SurvivalData.NativeFieldInfoPtr_advancedUnlockRound)));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
-                return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<int>>(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<int>>(intPtr2);
             }
 
             set
@@ -218,7 +218,7 @@ namespace Il2Cpp
             {
                 IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SurvivalData.NativeFieldInfoPtr_unlocked)));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
-                return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(intPtr2);
             }
 
             set
@@ -237,7 +237,7 @@ namespace Il2Cpp
             {
                 IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SurvivalData.NativeFieldInfoPtr_cardOnBank)));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
-                return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(intPtr2);
             }
 
             set

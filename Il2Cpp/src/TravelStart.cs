@@ -25,7 +25,7 @@ namespace Il2Cpp
                 IntPtr intPtr;
                 // Instance is a static field, so it is copied into a local through the field
                 // handle rather than read at an offset from an object.
-                IL2CPP.il2cpp_field_static_get_value(TravelStart.NativeFieldInfoPtr_Instance, (void*)(&intPtr));
+                IL2CPP.il2cpp_field_static_get_value(TravelStart.NativeFieldInfoPtr_Instance, &intPtr);
                 // Zero means no instance is stored yet, and null is returned.
                 if (intPtr == IntPtr.Zero)
                 {

@@ -24,7 +24,7 @@ namespace Il2Cpp
                 IntPtr num;
                 // A static field has no per-object address, so its value is copied into a local
                 // through the runtime instead of being read at an offset.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void *)(&num));
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &num);
                 IntPtr num2 = num;
                 // Zero maps to null. Any other pointer is wrapped through the object pool.
                 return (num2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TravelStore>(num2);
@@ -33,7 +33,7 @@ namespace Il2Cpp
             set
             {
                 // Stores the native pointer behind the given wrapper into the static slot.
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void *)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void *)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -53,7 +53,7 @@ namespace Il2Cpp
                 IntPtr intPtr = this.Pointer;
                 // Reference fields are stored through the GC write barrier so the collector sees
                 // the new reference. A plain pointer store would bypass it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_introduces), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_introduces), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -70,7 +70,7 @@ namespace Il2Cpp
             {
                 IntPtr intPtr = this.Pointer;
                 // Same write-barrier rule as introduces.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_points), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_points), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -87,7 +87,7 @@ namespace Il2Cpp
             {
                 IntPtr intPtr = this.Pointer;
                 // Same write-barrier rule as introduces.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_travelBuffs), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_travelBuffs), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -105,7 +105,7 @@ namespace Il2Cpp
                 IntPtr intPtr = this.Pointer;
                 // Same write-barrier rule as introduces. Assigning here does not run the native
                 // selection logic that SelectBuff invokes.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSelect), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSelect), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

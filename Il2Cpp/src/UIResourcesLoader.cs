@@ -40,7 +40,7 @@ namespace Il2Cpp
             {
                 IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UIResourcesLoader.NativeFieldInfoPtr_UIPrefabs));
                 Dictionary<UIType, GameObject> result;
-                if (intPtr != (IntPtr)0)
+                if (intPtr != IntPtr.Zero)
                 {
                     result = Il2CppObjectPool.Get<Dictionary<UIType, GameObject>>(intPtr);
                 }
@@ -69,7 +69,7 @@ namespace Il2Cpp
             {
                 IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UIResourcesLoader.NativeFieldInfoPtr_menuStack));
                 Stack<BaseMenu> result;
-                if (intPtr != (IntPtr)0)
+                if (intPtr != IntPtr.Zero)
                 {
                     result = Il2CppObjectPool.Get<Stack<BaseMenu>>(intPtr);
                 }
