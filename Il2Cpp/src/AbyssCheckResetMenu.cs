@@ -19,9 +19,9 @@ public class AbyssCheckResetMenu : BaseMenu
         // Throws before the native call if this wrapper is not bound to a native object, so the
         // native side never gets a null instance.
         nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint value;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Check_Public_Void_0, intPtr, null, out value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        nint exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Check_Public_Void_0, intPtr, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -31,9 +31,9 @@ public class AbyssCheckResetMenu : BaseMenu
     {
         // The native object is allocated first, then its native constructor runs on it. The
         // pointer constructor below does neither.
-        nint value;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        nint exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public AbyssCheckResetMenu(nint pointer)

@@ -44,11 +44,11 @@ public class AbyssCheckSellMenu : BaseMenu
     public unsafe void SellIcon()
     {
         // Throws if this wrapper has no native object. An exception raised by the native method
-        // comes back in value and is rethrown as a managed exception.
+        // comes back in exc and is rethrown as a managed exception.
         nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint value;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SellIcon_Public_Void_0, intPtr, null, out value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        nint exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SellIcon_Public_Void_0, intPtr, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -56,9 +56,9 @@ public class AbyssCheckSellMenu : BaseMenu
     public unsafe void MoveInBag()
     {
         nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint value;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveInBag_Public_Void_0, intPtr, null, out value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        nint exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveInBag_Public_Void_0, intPtr, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -68,9 +68,9 @@ public class AbyssCheckSellMenu : BaseMenu
     {
         // The native object is allocated first and then its native constructor runs. The wrapper
         // is already bound at that point, so this can be passed to the invoke.
-        nint value;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        nint exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

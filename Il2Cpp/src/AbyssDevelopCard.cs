@@ -133,9 +133,9 @@ public class AbyssDevelopCard : MonoBehaviour
         // Start and the mouse handlers are private on the native side. Calling them here runs the
         // native handler directly, independent of Unity invoking it.
         nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint value;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, intPtr, null, out value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        nint exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, intPtr, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -145,9 +145,9 @@ public class AbyssDevelopCard : MonoBehaviour
         // Throws if this wrapper is unbound. A native exception is rethrown as a managed one after
         // the call returns.
         nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint value;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMouseEnter_Private_Void_0, intPtr, null, out value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        nint exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMouseEnter_Private_Void_0, intPtr, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -155,9 +155,9 @@ public class AbyssDevelopCard : MonoBehaviour
     public unsafe void OnMouseExit()
     {
         nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint value;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMouseExit_Private_Void_0, intPtr, null, out value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        nint exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMouseExit_Private_Void_0, intPtr, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -165,9 +165,9 @@ public class AbyssDevelopCard : MonoBehaviour
     public unsafe void OnMouseDown()
     {
         nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint value;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMouseDown_Private_Void_0, intPtr, null, out value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        nint exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMouseDown_Private_Void_0, intPtr, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(3)]
@@ -177,9 +177,9 @@ public class AbyssDevelopCard : MonoBehaviour
         // SetImage takes no arguments. Whatever it shows comes from the card's own native state at
         // the time of the call.
         nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint value;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetImage_Public_Void_0, intPtr, null, out value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        nint exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetImage_Public_Void_0, intPtr, null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(117)]
@@ -187,11 +187,11 @@ public class AbyssDevelopCard : MonoBehaviour
     public unsafe AbyssDevelopCard()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AbyssDevelopCard>.NativeClassPtr))
     {
-        nint value;
+        nint exc;
         // The native object is allocated in the chained constructor, and its native constructor
         // runs only after the wrapper is bound to it.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

@@ -133,13 +133,13 @@ public class AlmanacCard : MonoBehaviour
         // The result is discarded. The call only makes a wrapper with no native object fail before
         // the invoke.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
+        IntPtr exc;
         // Runs the native Start on the native object with no arguments. Any native exception comes
-        // back through intPtr.
-        IL2CPP.il2cpp_runtime_invoke(AlmanacCard.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        // back through exc.
+        IL2CPP.il2cpp_runtime_invoke(AlmanacCard.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // A non-zero exception pointer is rethrown here as a managed exception, so native failures
         // are not silently lost.
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -147,11 +147,11 @@ public class AlmanacCard : MonoBehaviour
     public unsafe void Update()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
+        IntPtr exc;
         // Same invoke pattern as Start. It reaches the native per-frame logic when called
         // directly.
-        IL2CPP.il2cpp_runtime_invoke(AlmanacCard.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IL2CPP.il2cpp_runtime_invoke(AlmanacCard.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -159,11 +159,11 @@ public class AlmanacCard : MonoBehaviour
     public unsafe void OnMouseDown()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
+        IntPtr exc;
         // Forwards the click to the native handler. Native exceptions surface through the check
         // below.
-        IL2CPP.il2cpp_runtime_invoke(AlmanacCard.NativeMethodInfoPtr_OnMouseDown_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IL2CPP.il2cpp_runtime_invoke(AlmanacCard.NativeMethodInfoPtr_OnMouseDown_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -171,9 +171,9 @@ public class AlmanacCard : MonoBehaviour
     public unsafe void OnMouseEnter()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
-        IL2CPP.il2cpp_runtime_invoke(AlmanacCard.NativeMethodInfoPtr_OnMouseEnter_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(AlmanacCard.NativeMethodInfoPtr_OnMouseEnter_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -181,9 +181,9 @@ public class AlmanacCard : MonoBehaviour
     public unsafe void OnMouseExit()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
-        IL2CPP.il2cpp_runtime_invoke(AlmanacCard.NativeMethodInfoPtr_OnMouseExit_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(AlmanacCard.NativeMethodInfoPtr_OnMouseExit_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
 
@@ -225,18 +225,18 @@ public class AlmanacCard : MonoBehaviour
         // sprite's native pointer, which is zero when sprite is null.
         IntPtr* arguments = stackalloc IntPtr[1];
         *arguments = IL2CPP.Il2CppObjectBaseToPtr(sprite);
-        IntPtr intPtr;
-        IL2CPP.il2cpp_runtime_invoke(AlmanacCard.NativeMethodInfoPtr_SetTheSprite_Private_Void_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out intPtr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(AlmanacCard.NativeMethodInfoPtr_SetTheSprite_Private_Void_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(117)]
     [CachedScanResults(RefRangeStart = 6, RefRangeEnd = 123, XrefRangeStart = 6, XrefRangeEnd = 123, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe AlmanacCard() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AlmanacCard>.NativeClassPtr))
     {
-        IntPtr intPtr;
-        IL2CPP.il2cpp_runtime_invoke(AlmanacCard.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(AlmanacCard.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

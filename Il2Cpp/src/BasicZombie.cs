@@ -21,13 +21,13 @@ public class BasicZombie : Zombie
     public unsafe BasicZombie ()
         : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BasicZombie>.NativeClassPtr))
     {
-        IntPtr intPtr;
+        IntPtr exc;
 
         IntPtr intPtr2 =
-            IL2CPP.il2cpp_runtime_invoke(BasicZombie.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(BasicZombie.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // The native constructor reports failure only through this out pointer, so skipping the
         // check would ignore a thrown exception.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

@@ -768,14 +768,14 @@ public unsafe class Bullet : MonoBehaviour
 		[CallerCount(0)]
 		get
 		{
-			IntPtr num;
+			IntPtr exc;
 			// Called directly through the stored handle with no virtual lookup. A value-typed
 			// result comes back boxed.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_get_Damage_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_get_Damage_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// A native exception is reported through the out value and rethrown here as a managed
 			// exception. This happens before the returned pointer is used, which is not meaningful
 			// when an exception was raised.
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The int is read from the box's value data; the box itself is not kept.
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -789,20 +789,20 @@ public unsafe class Bullet : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 17968, RefRangeEnd = 17979, XrefRangeStart = 17937, XrefRangeEnd = 17968, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual void InitData()
 	{
-		IntPtr num;
+		IntPtr exc;
 		// The handle is resolved against the object's runtime class on every call. If a native
 		// subclass overrides InitData, its override runs instead of the Bullet one.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_InitData_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_InitData_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(6226)]
 	[CachedScanResults(RefRangeStart = 176, RefRangeEnd = 6402, XrefRangeStart = 176, XrefRangeEnd = 6402, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual void Awake()
 	{
-		IntPtr num;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -812,9 +812,9 @@ public unsafe class Bullet : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 17993, RefRangeEnd = 18159, XrefRangeStart = 17979, XrefRangeEnd = 17993, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public void Die()
 	{
-		IntPtr num;
-		IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_Die_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_Die_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -824,9 +824,9 @@ public unsafe class Bullet : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 18169, RefRangeEnd = 18174, XrefRangeStart = 18159, XrefRangeEnd = 18169, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual void Update()
 	{
-		IntPtr num;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -837,9 +837,9 @@ public unsafe class Bullet : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 18189, RefRangeEnd = 18191, XrefRangeStart = 18174, XrefRangeEnd = 18189, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public void ShadowTransformUpdate()
 	{
-		IntPtr num;
-		IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_ShadowTransformUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_ShadowTransformUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -849,18 +849,18 @@ public unsafe class Bullet : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 18210, RefRangeEnd = 18212, XrefRangeStart = 18191, XrefRangeEnd = 18210, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public void PostionUpdate()
 	{
-		IntPtr num;
-		IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_PostionUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_PostionUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 18212, XrefRangeEnd = 18220, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public void JumpUpdate()
 	{
-		IntPtr num;
-		IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_JumpUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_JumpUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -870,9 +870,9 @@ public unsafe class Bullet : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 18225, RefRangeEnd = 18226, XrefRangeStart = 18220, XrefRangeEnd = 18225, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual void JumpLand()
 	{
-		IntPtr num;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_JumpLand_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_JumpLand_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -882,27 +882,27 @@ public unsafe class Bullet : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 18272, RefRangeEnd = 18274, XrefRangeStart = 18226, XrefRangeEnd = 18272, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public void CannonBulletUpdate()
 	{
-		IntPtr num;
-		IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_CannonBulletUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_CannonBulletUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 18274, XrefRangeEnd = 18279, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public void ThrowBulletUpdate()
 	{
-		IntPtr num;
-		IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_ThrowBulletUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_ThrowBulletUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 18279, XrefRangeEnd = 18284, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public void ConvoluteUpdate()
 	{
-		IntPtr num;
-		IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_ConvoluteUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_ConvoluteUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -912,9 +912,9 @@ public unsafe class Bullet : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 18284, XrefRangeEnd = 18312, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Zombie GetSingleRowFlyingZombie()
 	{
-		IntPtr num;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_GetSingleRowFlyingZombie_Protected_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exc;
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_GetSingleRowFlyingZombie_Protected_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr = ptr;
 		// A zero pointer maps to null; any other value maps to a pooled wrapper.
 		return (intPtr == 0) ? null : Il2CppObjectPool.Get<Zombie>(intPtr);
@@ -924,18 +924,18 @@ public unsafe class Bullet : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 18312, XrefRangeEnd = 18327, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public void TrackSingleRowUpdate()
 	{
-		IntPtr num;
-		IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_TrackSingleRowUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_TrackSingleRowUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 18327, XrefRangeEnd = 18342, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual void TrackUpdate()
 	{
-		IntPtr num;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_TrackUpdate_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_TrackUpdate_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -946,9 +946,9 @@ public unsafe class Bullet : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 18370, RefRangeEnd = 18371, XrefRangeStart = 18342, XrefRangeEnd = 18370, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual Zombie GetNearestZombie()
 	{
-		IntPtr num;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_GetNearestZombie_Protected_Virtual_New_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exc;
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_GetNearestZombie_Protected_Virtual_New_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr = ptr;
 		return (intPtr == 0) ? null : Il2CppObjectPool.Get<Zombie>(intPtr);
 	}
@@ -959,7 +959,7 @@ public unsafe class Bullet : MonoBehaviour
 	[CallerCount(0)]
 	public virtual bool NearestZombieCondition(Zombie zombie)
 	{
-		IntPtr num;
+		IntPtr exc;
 		// Argument pointers are packed into an array, and the address of that array is passed as
 		// the argument list.
 		IntPtr[] array = new IntPtr[]
@@ -969,8 +969,8 @@ public unsafe class Bullet : MonoBehaviour
 		// Pinned so the array cannot move while native code reads the argument pointers.
 		fixed (IntPtr* ptr = array)
 		{
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_NearestZombieCondition_Protected_Virtual_New_Boolean_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_NearestZombieCondition_Protected_Virtual_New_Boolean_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The bool result is read from the returned box.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -983,9 +983,9 @@ public unsafe class Bullet : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 18395, RefRangeEnd = 18398, XrefRangeStart = 18371, XrefRangeEnd = 18395, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Zombie GetNearestFlyingZombie()
 	{
-		IntPtr num;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_GetNearestFlyingZombie_Protected_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exc;
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_GetNearestFlyingZombie_Protected_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr = ptr;
 		return (intPtr == 0) ? null : Il2CppObjectPool.Get<Zombie>(intPtr);
 	}
@@ -997,18 +997,18 @@ public unsafe class Bullet : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 18402, RefRangeEnd = 18408, XrefRangeStart = 18398, XrefRangeEnd = 18402, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual void FixedUpdate()
 	{
-		IntPtr num;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 18424, RefRangeEnd = 18425, XrefRangeStart = 18409, XrefRangeEnd = 18424, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public void HitLandUpdate()
 	{
-		IntPtr num;
-		IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_HitLandUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_HitLandUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -1018,18 +1018,18 @@ public unsafe class Bullet : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 18431, RefRangeEnd = 18432, XrefRangeStart = 18425, XrefRangeEnd = 18431, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual void HitLand()
 	{
-		IntPtr num;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_HitLand_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_HitLand_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 18435, RefRangeEnd = 18436, XrefRangeStart = 18432, XrefRangeEnd = 18435, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public void RollingUpdate()
 	{
-		IntPtr num;
-		IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_RollingUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_RollingUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -1040,7 +1040,7 @@ public unsafe class Bullet : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 18436, XrefRangeEnd = 18444, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual void OnTriggerEnter2D(Collider2D collision)
 	{
-		IntPtr num;
+		IntPtr exc;
 		IntPtr[] array = new IntPtr[]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(collision)
@@ -1048,8 +1048,8 @@ public unsafe class Bullet : MonoBehaviour
 		// Pinned for the length of the native call, as in NearestZombieCondition.
 		fixed (IntPtr* ptr = array)
 		{
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_New_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_New_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
@@ -1060,15 +1060,15 @@ public unsafe class Bullet : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 18451, RefRangeEnd = 18452, XrefRangeStart = 18444, XrefRangeEnd = 18451, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual void OnTriggerStay2D(Collider2D collision)
 	{
-		IntPtr num;
+		IntPtr exc;
 		IntPtr[] array = new IntPtr[]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(collision)
 		};
 		fixed (IntPtr* ptr = array)
 		{
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_OnTriggerStay2D_Protected_Virtual_New_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_OnTriggerStay2D_Protected_Virtual_New_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
@@ -1079,15 +1079,15 @@ public unsafe class Bullet : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 18452, XrefRangeEnd = 18456, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public void TrackZombieSingleRow(Zombie zombie)
 	{
-		IntPtr num;
+		IntPtr exc;
 		IntPtr[] array = new IntPtr[]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(zombie)
 		};
 		fixed (IntPtr* ptr = array)
 		{
-			IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_TrackZombieSingleRow_Private_Void_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_TrackZombieSingleRow_Private_Void_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
@@ -1098,15 +1098,15 @@ public unsafe class Bullet : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 18456, XrefRangeEnd = 18460, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual void TrackZombie(Zombie zombie)
 	{
-		IntPtr num;
+		IntPtr exc;
 		IntPtr[] array = new IntPtr[]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(zombie)
 		};
 		fixed (IntPtr* ptr = array)
 		{
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_TrackZombie_Protected_Virtual_New_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_TrackZombie_Protected_Virtual_New_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
@@ -1117,15 +1117,15 @@ public unsafe class Bullet : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 18460, XrefRangeEnd = 18538, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public void CheckPlant(Plant plant)
 	{
-		IntPtr num;
+		IntPtr exc;
 		IntPtr[] array = new IntPtr[]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(plant)
 		};
 		fixed (IntPtr* ptr = array)
 		{
-			IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_CheckPlant_Private_Void_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_CheckPlant_Private_Void_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
@@ -1136,15 +1136,15 @@ public unsafe class Bullet : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 18568, RefRangeEnd = 18570, XrefRangeStart = 18538, XrefRangeEnd = 18568, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public void Rebound(Plant plant)
 	{
-		IntPtr num;
+		IntPtr exc;
 		IntPtr[] array = new IntPtr[]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(plant)
 		};
 		fixed (IntPtr* ptr = array)
 		{
-			IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_Rebound_Private_Void_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_Rebound_Private_Void_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
@@ -1155,15 +1155,15 @@ public unsafe class Bullet : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 18570, XrefRangeEnd = 18605, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public void HitPlantInDream(Shooter shooter)
 	{
-		IntPtr num;
+		IntPtr exc;
 		IntPtr[] array = new IntPtr[]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(shooter)
 		};
 		fixed (IntPtr* ptr = array)
 		{
-			IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_HitPlantInDream_Private_Void_Shooter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_HitPlantInDream_Private_Void_Shooter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
@@ -1173,15 +1173,15 @@ public unsafe class Bullet : MonoBehaviour
 	[CallerCount(0)]
 	public virtual void CheckZombie(Zombie zombie)
 	{
-		IntPtr num;
+		IntPtr exc;
 		IntPtr[] array = new IntPtr[]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(zombie)
 		};
 		fixed (IntPtr* ptr = array)
 		{
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_CheckZombie_Protected_Virtual_New_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_CheckZombie_Protected_Virtual_New_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
@@ -1192,15 +1192,15 @@ public unsafe class Bullet : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 176, RefRangeEnd = 6402, XrefRangeStart = 176, XrefRangeEnd = 6402, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual void HitPlant(Plant plant)
 	{
-		IntPtr num;
+		IntPtr exc;
 		IntPtr[] array = new IntPtr[]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(plant)
 		};
 		fixed (IntPtr* ptr = array)
 		{
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_HitPlant_Protected_Virtual_New_Void_Plant_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_HitPlant_Protected_Virtual_New_Void_Plant_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
@@ -1211,15 +1211,15 @@ public unsafe class Bullet : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 18662, XrefRangeEnd = 18664, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual void HitZombie(Zombie zombie)
 	{
-		IntPtr num;
+		IntPtr exc;
 		IntPtr[] array = new IntPtr[]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(zombie)
 		};
 		fixed (IntPtr* ptr = array)
 		{
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_HitZombie_Protected_Virtual_New_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_HitZombie_Protected_Virtual_New_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
@@ -1230,15 +1230,15 @@ public unsafe class Bullet : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 18664, XrefRangeEnd = 18680, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual void PlaySound(Zombie zombie)
 	{
-		IntPtr num;
+		IntPtr exc;
 		IntPtr[] array = new IntPtr[]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(zombie)
 		};
 		fixed (IntPtr* ptr = array)
 		{
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_PlaySound_Protected_Virtual_New_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet.NativeMethodInfoPtr_PlaySound_Protected_Virtual_New_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
@@ -1249,7 +1249,7 @@ public unsafe class Bullet : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 18761, RefRangeEnd = 18762, XrefRangeStart = 18761, XrefRangeEnd = 18761, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public bool AllowSputter(Zombie zombie)
 	{
-		IntPtr num;
+		IntPtr exc;
 		IntPtr[] array = new IntPtr[]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(zombie)
@@ -1258,8 +1258,8 @@ public unsafe class Bullet : MonoBehaviour
 		bool result;
 		fixed (IntPtr* ptr = array)
 		{
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_AllowSputter_Private_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr_AllowSputter_Private_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Copied out while the argument array is still pinned.
 			result = *(bool*)IL2CPP.il2cpp_object_unbox(returned);
 		}
@@ -1274,11 +1274,11 @@ public unsafe class Bullet : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 6, RefRangeEnd = 123, XrefRangeStart = 6, XrefRangeEnd = 123, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Bullet() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Bullet>.NativeClassPtr))
 	{
-		IntPtr num;
+		IntPtr exc;
 		// Runs the native parameterless constructor on the new object. An exception from it is
 		// rethrown below, after allocation has already taken place.
-		IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IL2CPP.il2cpp_runtime_invoke(Bullet.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

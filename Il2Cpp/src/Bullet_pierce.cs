@@ -27,11 +27,11 @@ public class Bullet_pierce : Bullet
     public virtual unsafe void SetPenetrationTime()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num;
+        IntPtr exc;
         // The method takes no parameters, so a null argument array is passed.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_pierce.NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-        // num carries the native exception pointer. Zero means the call completed.
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bullet_pierce.NativeMethodInfoPtr_SetPenetrationTime_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
+        // exc carries the native exception pointer. Zero means the call completed.
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(2)]
@@ -42,9 +42,9 @@ public class Bullet_pierce : Bullet
         // il2cpp_object_new in the chained constructor only allocates. This invoke runs the native
         // constructor on that object, called directly because constructors are not dispatched
         // virtually.
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(Bullet_pierce.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(Bullet_pierce.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

@@ -31,13 +31,13 @@ public class CherryMine : Plant
 	[CachedScanResults(RefRangeStart = 30594, RefRangeEnd = 30651, XrefRangeStart = 30594, XrefRangeEnd = 30651, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe CherryMine() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CherryMine>.NativeClassPtr))
 	{
-		IntPtr intPtr;
+		IntPtr exc;
 		// The allocation above only reserves the native object, and this call runs its native
 		// constructor.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CherryMine.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CherryMine.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out exc);
 		// A native exception comes back through the out pointer and is rethrown here as a managed
 		// one.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0;

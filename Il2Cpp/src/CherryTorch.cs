@@ -40,25 +40,25 @@ public class CherryTorch : SquashTorch
 	{
 		// Checks this instance's native pointer before any argument is marshalled.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exc;
 		// Native invoke takes an array of argument pointers. The single reference argument goes in
 		// as its object pointer, or zero when collision is null.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(collision);
 		// The override is resolved for the object's runtime type, so a native subclass's version
 		// runs, not just this class's.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CherryTorch.NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0), this.Pointer, (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CherryTorch.NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0), this.Pointer, (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 34285, XrefRangeEnd = 34290, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe CherryTorch() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CherryTorch>.NativeClassPtr))
 	{
-		IntPtr intPtr;
+		IntPtr exc;
 		// No arguments, so a null argument array is passed.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CherryTorch.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CherryTorch.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public unsafe GameObject cherryFlyPrefab

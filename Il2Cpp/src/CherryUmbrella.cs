@@ -42,15 +42,15 @@ public class CherryUmbrella : CornUmbrella
 	{
 		// Checks this instance's native pointer before the bullet is marshalled.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exc;
 		// One slot holds the bullet's object pointer, which is zero when bullet is null.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(bullet);
 		// Dispatch goes through the runtime type's override, so a native subclass's Block runs.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CherryUmbrella.NativeMethodInfoPtr_Block_Public_Virtual_Void_Bullet_0), this.Pointer, (void**)ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CherryUmbrella.NativeMethodInfoPtr_Block_Public_Virtual_Void_Bullet_0), this.Pointer, (void**)ptr, out exc);
 		// A native exception arrives through the out pointer and is rethrown as a managed
 		// exception.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -58,13 +58,13 @@ public class CherryUmbrella : CornUmbrella
 	public unsafe override void BlockEffect(Zombie zombie)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exc;
 		// Same one-slot argument layout as Block. A null zombie is passed as zero.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
 		// Virtual lookup as in Block, so a native subclass's BlockEffect runs.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CherryUmbrella.NativeMethodInfoPtr_BlockEffect_Protected_Virtual_Void_Zombie_0), this.Pointer, (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CherryUmbrella.NativeMethodInfoPtr_BlockEffect_Protected_Virtual_Void_Zombie_0), this.Pointer, (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -72,10 +72,10 @@ public class CherryUmbrella : CornUmbrella
 	public unsafe override GameObject InitText()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exc;
 		// InitText takes no arguments, so a null argument array is passed.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CherryUmbrella.NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0), this.Pointer, (void**)null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CherryUmbrella.NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0), this.Pointer, (void**)null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The return value is only read after the exception check. A zero result maps to null.
 		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(intPtr2);
 	}
@@ -85,20 +85,20 @@ public class CherryUmbrella : CornUmbrella
 	public unsafe override void UpdateText()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exc;
 		// Runs the runtime type's UpdateText. The native result is not used.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CherryUmbrella.NativeMethodInfoPtr_UpdateText_Public_Virtual_Void_0), this.Pointer, (void**)null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CherryUmbrella.NativeMethodInfoPtr_UpdateText_Public_Virtual_Void_0), this.Pointer, (void**)null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(16)]
 	[CachedScanResults(RefRangeStart = 32765, RefRangeEnd = 32781, XrefRangeStart = 32765, XrefRangeEnd = 32781, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe CherryUmbrella() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CherryUmbrella>.NativeClassPtr))
 	{
-		IntPtr intPtr;
+		IntPtr exc;
 		// Runs the native constructor on the object just allocated by il2cpp_object_new.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CherryUmbrella.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CherryUmbrella.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public unsafe TextMeshPro energyText

@@ -48,11 +48,11 @@ public class CornMelon : Cornpult
         // Throws if this wrapper holds no native object, before that pointer is used in the lookup
         // below.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = default(IntPtr);
+        IntPtr exc = default(IntPtr);
         // Resolves the override for the native object's runtime type, so a subclass's version runs
         // rather than this one.
-        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
-                        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                        Il2CppException.RaiseExceptionIfNecessary(exc);
         // The value type comes back boxed. It is unboxed only after the exception check, because a
         // failed call returns no object.
         return *(BulletType*)IL2CPP.il2cpp_object_unbox(ret);
@@ -62,9 +62,9 @@ public class CornMelon : Cornpult
     public override unsafe BulletType GetBulletType2()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = default(IntPtr);
-        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBulletType2_Protected_Virtual_BulletType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
-                        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr exc = default(IntPtr);
+        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBulletType2_Protected_Virtual_BulletType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                        Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(BulletType*)IL2CPP.il2cpp_object_unbox(ret);
     }
 

@@ -43,10 +43,10 @@ public class CornPuff : Cornpult
     {
         // Fails fast on a wrapper that holds no native object.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = default(IntPtr);
+        IntPtr exc = default(IntPtr);
         // Dispatch is virtual on the native side, so the native object's own override is invoked.
-        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
-                        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                        Il2CppException.RaiseExceptionIfNecessary(exc);
         // Reached only after the exception check, so a failed call never gets to the unbox.
         return *(BulletType*)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -55,9 +55,9 @@ public class CornPuff : Cornpult
     public override unsafe BulletType GetBulletType2()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = default(IntPtr);
-        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBulletType2_Protected_Virtual_BulletType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
-                        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr exc = default(IntPtr);
+        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBulletType2_Protected_Virtual_BulletType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                        Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(BulletType*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
@@ -66,10 +66,10 @@ public class CornPuff : Cornpult
     public override unsafe Zombie ThrowerSearchZombie()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = default(IntPtr);
+        IntPtr exc = default(IntPtr);
         // No arguments are passed; the native method works only from this plant's own state.
-        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ThrowerSearchZombie_Protected_Virtual_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
-                        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ThrowerSearchZombie_Protected_Virtual_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                        Il2CppException.RaiseExceptionIfNecessary(exc);
         var ret2 = ret;
         // A zero pointer becomes null, so callers must handle a null target. Otherwise the object
         // pool supplies the managed Zombie wrapper for that native object.

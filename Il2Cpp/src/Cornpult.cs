@@ -51,11 +51,11 @@ public class Cornpult : Thrower
         // Throws on a wrapper with no native object before the pointer reaches the virtual-method
         // lookup.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = default(IntPtr);
+        IntPtr exc = default(IntPtr);
         // Looks up the override for the native object's actual class, so a CornMelon or CornPuff
         // instance runs its own version.
-        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
-                        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                        Il2CppException.RaiseExceptionIfNecessary(exc);
         // The boxed result is read only after the exception check, since a failed call yields no
         // object to unbox.
         return *(BulletType*)IL2CPP.il2cpp_object_unbox(ret);
@@ -65,9 +65,9 @@ public class Cornpult : Thrower
     public override unsafe BulletType GetBulletType2()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = default(IntPtr);
-        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBulletType2_Protected_Virtual_BulletType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
-                        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr exc = default(IntPtr);
+        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBulletType2_Protected_Virtual_BulletType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                        Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(BulletType*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
@@ -76,11 +76,11 @@ public class Cornpult : Thrower
     public override unsafe void PlantShootUpdate()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = default(IntPtr);
+        IntPtr exc = default(IntPtr);
         // The return value is ignored because the method is void. Only a native exception is
         // passed back.
-        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
-                        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

@@ -1128,16 +1128,16 @@ namespace Il2Cpp
 			// The discarded result is still needed. It throws before any native call when this
 			// wrapper has no native object, instead of passing a null instance to the runtime.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num;
+			nint exc;
 			// OnExit resolves the method through il2cpp_object_get_virtual_method on the actual
 			// native object before invoking it. An override in a native subclass therefore runs,
 			// as a virtual call would. The non-virtual wrappers below call their stored method
 			// pointer directly instead.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InGameUI.NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InGameUI.NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// The native call reports failure through the out pointer rather than by throwing.
 			// This line turns a non-zero value into a managed exception, so a failing native
 			// method never returns silently.
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -1148,11 +1148,11 @@ namespace Il2Cpp
 		public unsafe override void Awake()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num;
+			nint exc;
 			// Awake uses the same virtual lookup as OnExit, so the most-derived native
 			// implementation runs rather than the one stored for this class.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InGameUI.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InGameUI.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -1169,11 +1169,11 @@ namespace Il2Cpp
 			// call.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-			nint num;
+			nint exc;
 			// A null obj is passed on as a zero pointer, not rejected here. How the native method
 			// then behaves is up to that method.
-			IL2CPP.il2cpp_runtime_invoke(InGameUI.NativeMethodInfoPtr_GetCard_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IL2CPP.il2cpp_runtime_invoke(InGameUI.NativeMethodInfoPtr_GetCard_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -1185,9 +1185,9 @@ namespace Il2Cpp
 		public unsafe void Start()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num;
-			IL2CPP.il2cpp_runtime_invoke(InGameUI.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			nint exc;
+			IL2CPP.il2cpp_runtime_invoke(InGameUI.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -1200,9 +1200,9 @@ namespace Il2Cpp
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(card);
-			nint num;
-			IL2CPP.il2cpp_runtime_invoke(InGameUI.NativeMethodInfoPtr_RemoveCardFromBank_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			nint exc;
+			IL2CPP.il2cpp_runtime_invoke(InGameUI.NativeMethodInfoPtr_RemoveCardFromBank_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -1213,9 +1213,9 @@ namespace Il2Cpp
 		public unsafe void Update()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num;
-			IL2CPP.il2cpp_runtime_invoke(InGameUI.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			nint exc;
+			IL2CPP.il2cpp_runtime_invoke(InGameUI.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -1227,9 +1227,9 @@ namespace Il2Cpp
 		public unsafe void PauseGame()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num;
-			IL2CPP.il2cpp_runtime_invoke(InGameUI.NativeMethodInfoPtr_PauseGame_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			nint exc;
+			IL2CPP.il2cpp_runtime_invoke(InGameUI.NativeMethodInfoPtr_PauseGame_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -1242,9 +1242,9 @@ namespace Il2Cpp
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(T);
-			nint num;
-			IL2CPP.il2cpp_runtime_invoke(InGameUI.NativeMethodInfoPtr_SetUniqueText_Private_Void_Il2CppReferenceArray_1_TextMeshProUGUI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			nint exc;
+			IL2CPP.il2cpp_runtime_invoke(InGameUI.NativeMethodInfoPtr_SetUniqueText_Private_Void_Il2CppReferenceArray_1_TextMeshProUGUI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -1262,9 +1262,9 @@ namespace Il2Cpp
 			// The managed string is converted into a new native string for the call. The argument
 			// slot holds that native string, never the managed one.
 			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(name);
-			nint num;
-			IL2CPP.il2cpp_runtime_invoke(InGameUI.NativeMethodInfoPtr_ChangeString_Private_Void_Il2CppReferenceArray_1_TextMeshProUGUI_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			nint exc;
+			IL2CPP.il2cpp_runtime_invoke(InGameUI.NativeMethodInfoPtr_ChangeString_Private_Void_Il2CppReferenceArray_1_TextMeshProUGUI_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -1276,11 +1276,11 @@ namespace Il2Cpp
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 8758, XrefRangeEnd = 9359, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe InGameUI() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InGameUI>.NativeClassPtr))
 		{
-			nint num;
+			nint exc;
 			// The native constructor runs after allocation. If it throws, the native object has
 			// already been allocated and this wrapper already points to it.
-			IL2CPP.il2cpp_runtime_invoke(InGameUI.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IL2CPP.il2cpp_runtime_invoke(InGameUI.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -1380,9 +1380,9 @@ namespace Il2Cpp
 			[CachedScanResults(RefRangeStart = 6548, RefRangeEnd = 7546, XrefRangeStart = 6548, XrefRangeEnd = 7546, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InGameUI.__c>.NativeClassPtr))
 			{
-				nint num;
-				IL2CPP.il2cpp_runtime_invoke(InGameUI.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-				Il2CppException.RaiseExceptionIfNecessary(num);
+				nint exc;
+				IL2CPP.il2cpp_runtime_invoke(InGameUI.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			/// <summary>
@@ -1394,11 +1394,11 @@ namespace Il2Cpp
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(p);
-				nint num;
+				nint exc;
 				// A null plant is passed on as a zero pointer, and the native predicate receives
 				// it unchanged.
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(InGameUI.__c.NativeMethodInfoPtr__Update_b__43_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-				Il2CppException.RaiseExceptionIfNecessary(num);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(InGameUI.__c.NativeMethodInfoPtr__Update_b__43_0_Internal_Boolean_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// il2cpp_runtime_invoke returns value-type results boxed, so the bool is read by
 				// unboxing the returned object. No null check is made on the result before it is
 				// unboxed.
@@ -1464,9 +1464,9 @@ namespace Il2Cpp
 				get
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					nint num;
-					nint intPtr = IL2CPP.il2cpp_runtime_invoke(InGameUI._MoveCard_d__42.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-					Il2CppException.RaiseExceptionIfNecessary(num);
+					nint exc;
+					nint intPtr = IL2CPP.il2cpp_runtime_invoke(InGameUI._MoveCard_d__42.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+					Il2CppException.RaiseExceptionIfNecessary(exc);
 					nint pointer = intPtr;
 					Il2CppSystem.Object result;
 					if (intPtr == 0)
@@ -1490,9 +1490,9 @@ namespace Il2Cpp
 			public unsafe void System_Collections_IEnumerator_Reset()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num;
-				IL2CPP.il2cpp_runtime_invoke(InGameUI._MoveCard_d__42.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-				Il2CppException.RaiseExceptionIfNecessary(num);
+				nint exc;
+				IL2CPP.il2cpp_runtime_invoke(InGameUI._MoveCard_d__42.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			/// <summary>
@@ -1506,9 +1506,9 @@ namespace Il2Cpp
 				get
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					nint num;
-					nint intPtr = IL2CPP.il2cpp_runtime_invoke(InGameUI._MoveCard_d__42.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-					Il2CppException.RaiseExceptionIfNecessary(num);
+					nint exc;
+					nint intPtr = IL2CPP.il2cpp_runtime_invoke(InGameUI._MoveCard_d__42.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+					Il2CppException.RaiseExceptionIfNecessary(exc);
 					nint pointer = intPtr;
 					Il2CppSystem.Object result;
 					if (intPtr == 0)
@@ -1691,9 +1691,9 @@ namespace Il2Cpp
 			public unsafe void System_IDisposable_Dispose()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num;
-				IL2CPP.il2cpp_runtime_invoke(InGameUI._MoveCard_d__42.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-				Il2CppException.RaiseExceptionIfNecessary(num);
+				nint exc;
+				IL2CPP.il2cpp_runtime_invoke(InGameUI._MoveCard_d__42.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			/// <summary>
@@ -1704,9 +1704,9 @@ namespace Il2Cpp
 			public unsafe bool MoveNext()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(InGameUI._MoveCard_d__42.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-				Il2CppException.RaiseExceptionIfNecessary(num);
+				nint exc;
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(InGameUI._MoveCard_d__42.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// As in the predicate above, the bool result comes back boxed and is unboxed here.
 				// The coroutine's own state lives in the fields of this object and is advanced
 				// natively.

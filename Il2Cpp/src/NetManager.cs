@@ -128,30 +128,30 @@ namespace Il2Cpp
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 80667, XrefRangeEnd = 80675, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void AddListener(System.String msgName, NetManager.MsgListener msgListener)
         {
-            System.IntPtr ptr;
+            System.IntPtr exc;
             // Each slot holds one native argument pointer in declaration order: message name
             // first, then the listener.
             System.IntPtr* stackPtr = stackalloc System.IntPtr[2];
             *stackPtr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(msgName);
             *(stackPtr + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(msgListener);
             // Static methods take a zero instance pointer; any native exception comes back through
-            // ptr rather than being thrown.
-            System.IntPtr o = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.NativeMethodInfoPtr_AddListener_Public_Static_Void_String_MsgListener_0, System.IntPtr.Zero, (void**) stackPtr, out ptr);
+            // exc rather than being thrown.
+            System.IntPtr o = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.NativeMethodInfoPtr_AddListener_Public_Static_Void_String_MsgListener_0, System.IntPtr.Zero, (void**) stackPtr, out exc);
             // Turns a native exception into a managed one; without it a failed call would return
             // quietly.
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(3)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 80686, RefRangeEnd = 80689, XrefRangeStart = 80675, XrefRangeEnd = 80686, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static System.String GetIPEndPoint()
         {
-            System.IntPtr ptr;
+            System.IntPtr exc;
             System.IntPtr* stackPtr = stackalloc System.IntPtr[0];
             // A zero-length argument array is still passed because the invoke call expects an
             // argument pointer even when the method takes none.
-            System.IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.NativeMethodInfoPtr_GetIPEndPoint_Public_Static_String_0, System.IntPtr.Zero, (void**)stackPtr, out ptr);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.NativeMethodInfoPtr_GetIPEndPoint_Public_Static_String_0, System.IntPtr.Zero, (void**)stackPtr, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native string is copied to a managed string; a null native result gives null.
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
         }
@@ -165,54 +165,54 @@ namespace Il2Cpp
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 80708, XrefRangeEnd = 80737, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void ConnectCallback(Il2CppSystem.IAsyncResult ar)
         {
-            System.IntPtr ptr;
+            System.IntPtr exc;
             System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
             *stackPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ar);
-            System.IntPtr o = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.NativeMethodInfoPtr_ConnectCallback_Private_Static_Void_IAsyncResult_0, System.IntPtr.Zero, (void**) stackPtr, out ptr);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr o = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.NativeMethodInfoPtr_ConnectCallback_Private_Static_Void_IAsyncResult_0, System.IntPtr.Zero, (void**) stackPtr, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 80737, XrefRangeEnd = 80769, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void ReceiveCallback(Il2CppSystem.IAsyncResult ar)
         {
-            System.IntPtr ptr;
+            System.IntPtr exc;
             System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
             *stackPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ar);
-            System.IntPtr o = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.NativeMethodInfoPtr_ReceiveCallback_Private_Static_Void_IAsyncResult_0, System.IntPtr.Zero, (void**) stackPtr, out ptr);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr o = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.NativeMethodInfoPtr_ReceiveCallback_Private_Static_Void_IAsyncResult_0, System.IntPtr.Zero, (void**) stackPtr, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 80769, XrefRangeEnd = 80787, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void Send(System.String sendStr)
         {
-            System.IntPtr ptr;
+            System.IntPtr exc;
             System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
             *stackPtr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(sendStr);
-            System.IntPtr o = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.NativeMethodInfoPtr_Send_Public_Static_Void_String_0, System.IntPtr.Zero, (void**) stackPtr, out ptr);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr o = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.NativeMethodInfoPtr_Send_Public_Static_Void_String_0, System.IntPtr.Zero, (void**) stackPtr, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 80787, XrefRangeEnd = 80807, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void SendCallback(Il2CppSystem.IAsyncResult ar)
         {
-            System.IntPtr ptr;
+            System.IntPtr exc;
             System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
             *stackPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ar);
-            System.IntPtr o = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.NativeMethodInfoPtr_SendCallback_Private_Static_Void_IAsyncResult_0, System.IntPtr.Zero, (void**) stackPtr, out ptr);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr o = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.NativeMethodInfoPtr_SendCallback_Private_Static_Void_IAsyncResult_0, System.IntPtr.Zero, (void**) stackPtr, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(1)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 80834, RefRangeEnd = 80835, XrefRangeStart = 80807, XrefRangeEnd = 80834, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static void Update()
         {
-            System.IntPtr ptr;
+            System.IntPtr exc;
             System.IntPtr* stackPtr = stackalloc System.IntPtr[0];
-            System.IntPtr o = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.NativeMethodInfoPtr_Update_Public_Static_Void_0, System.IntPtr.Zero, (void**)stackPtr, out ptr);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr o = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.NativeMethodInfoPtr_Update_Public_Static_Void_0, System.IntPtr.Zero, (void**)stackPtr, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         public sealed class MsgListener : Il2CppSystem.MulticastDelegate
@@ -253,14 +253,14 @@ namespace Il2Cpp
                 // throws before any argument is marshalled, so a released wrapper fails early
                 // instead of passing a null instance to the runtime.
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr ptr;
+                System.IntPtr exc;
                 System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
                 *stackPtr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(str);
                 // Unlike the static NetManager methods, the delegate itself is passed as the
                 // instance pointer, so Invoke runs the native delegate's targets with the string
                 // converted to a native string.
-                System.IntPtr o = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.MsgListener.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackPtr, out ptr);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+                System.IntPtr o = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.MsgListener.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackPtr, out exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             [Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -268,13 +268,13 @@ namespace Il2Cpp
             public unsafe Il2CppSystem.IAsyncResult BeginInvoke(System.String str, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr ptr;
+                System.IntPtr exc;
                 System.IntPtr* stackPtr = stackalloc System.IntPtr[3];
                 *stackPtr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(str);
                 *(stackPtr + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(callback);
                 *(stackPtr + 2) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(@object);
-                System.IntPtr o = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.MsgListener.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_AsyncCallback_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out ptr);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+                System.IntPtr o = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.MsgListener.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_AsyncCallback_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero return pointer maps to null rather than a wrapper around nothing.
                 return o == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(o);
             }
@@ -284,11 +284,11 @@ namespace Il2Cpp
             public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr ptr;
+                System.IntPtr exc;
                 System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
                 *stackPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
-                System.IntPtr o = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.MsgListener.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackPtr, out ptr);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+                System.IntPtr o = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.MsgListener.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackPtr, out exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             static MsgListener()

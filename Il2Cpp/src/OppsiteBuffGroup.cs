@@ -34,11 +34,11 @@ public class OppsiteBuffGroup : UnityEngine.MonoBehaviour
 		// Throws if this proxy has no native object behind it, before any native call is
 		// attempted.
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr3 = default(IntPtr);
-		IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr3);
+		IntPtr exc = default(IntPtr);
+		IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// A native exception arrives through the out pointer instead of unwinding, and is rethrown
 		// here as a managed exception.
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr3);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(6226)]
@@ -46,11 +46,11 @@ public class OppsiteBuffGroup : UnityEngine.MonoBehaviour
 	public unsafe void Update()
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr3 = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		// Calling this runs the native per-frame handler once more, in addition to the runs the
 		// engine makes itself.
-		IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr3);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr3);
+		IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(117)]
@@ -60,9 +60,9 @@ public class OppsiteBuffGroup : UnityEngine.MonoBehaviour
 	{
 		// The native object is already allocated by the chained constructor, so this step only
 		// runs its native constructor body on it.
-		IntPtr intPtr3 = default(IntPtr);
-		IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr3);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr3);
+		IntPtr exc = default(IntPtr);
+		IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

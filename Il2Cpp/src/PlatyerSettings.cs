@@ -602,15 +602,15 @@ public class PlatyerSettings : Il2CppSystem.Object
 	{
 		// Receives the native exception object, if any. It stays 0 when the constructor completes
 		// normally.
-		nint val = 0;
+		nint exc = 0;
 		// The argument array is null because the native constructor takes no parameters.
 		void** ptr = null;
 		// The return value is discarded because a constructor returns nothing; only the exception
 		// slot matters.
-		nint val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out val);
+		nint val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		// Turns a native exception into a managed one, so a failure in the native constructor
 		// surfaces here instead of leaving a partly built object unnoticed.
-		Il2CppException.RaiseExceptionIfNecessary(val);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

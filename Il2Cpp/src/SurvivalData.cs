@@ -65,14 +65,14 @@ namespace Il2Cpp
         public unsafe SurvivalData()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SurvivalData>.NativeClassPtr))
         {
-            IntPtr intPtr;
+            IntPtr exc;
             // Il2CppObjectPool.Get wraps the native object, which only has zeroed fields. Running
             // the native parameterless constructor gives those fields their initial values. A
-            // native exception comes back through intPtr rather than being thrown.
-            IL2CPP.il2cpp_runtime_invoke(SurvivalData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            // This turns a native exception returned in intPtr into a managed one, so a failed
+            // native exception comes back through exc rather than being thrown.
+            IL2CPP.il2cpp_runtime_invoke(SurvivalData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            // This turns a native exception returned in exc into a managed one, so a failed
             // constructor does not pass silently.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>

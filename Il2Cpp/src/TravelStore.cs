@@ -160,12 +160,12 @@ namespace Il2Cpp
             // The result is discarded. The call only guards that this wrapper has a native object
             // before the invoke.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr exc;
             // Dispatched through the object's virtual table, so an override on the native subtype
             // runs. The non-virtual methods below are invoked directly.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TravelStore.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TravelStore.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)null, out exc);
             // A non-zero exception pointer from the invoke is rethrown on the managed side.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 71569, XrefRangeEnd = 71591, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -173,10 +173,10 @@ namespace Il2Cpp
         public unsafe void Update()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr exc;
             // Private native method, so it is invoked directly with no virtual lookup.
-            IL2CPP.il2cpp_runtime_invoke(TravelStore.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(TravelStore.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CachedScanResults(RefRangeStart = 71599, RefRangeEnd = 71600, XrefRangeStart = 71591, XrefRangeEnd = 71599, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -184,12 +184,12 @@ namespace Il2Cpp
         public unsafe void SelectBuff(TravelBuff travelBuff)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr exc;
             // One slot per native parameter. A reference argument is passed as its object pointer.
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(travelBuff);
-            IL2CPP.il2cpp_runtime_invoke(TravelStore.NativeMethodInfoPtr_SelectBuff_Public_Void_TravelBuff_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)args, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(TravelStore.NativeMethodInfoPtr_SelectBuff_Public_Void_TravelBuff_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CachedScanResults(RefRangeStart = 71614, RefRangeEnd = 71616, XrefRangeStart = 71600, XrefRangeEnd = 71614, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -197,11 +197,11 @@ namespace Il2Cpp
         public unsafe void SetText(string text)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr exc;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.ManagedStringToIl2Cpp(text);
-            IL2CPP.il2cpp_runtime_invoke(TravelStore.NativeMethodInfoPtr_SetText_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)args, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(TravelStore.NativeMethodInfoPtr_SetText_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CachedScanResults(RefRangeStart = 71739, RefRangeEnd = 71741, XrefRangeStart = 71616, XrefRangeEnd = 71739, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -209,9 +209,9 @@ namespace Il2Cpp
         public unsafe void RefreshBuff()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(TravelStore.NativeMethodInfoPtr_RefreshBuff_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(TravelStore.NativeMethodInfoPtr_RefreshBuff_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 71741, XrefRangeEnd = 71760, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -219,20 +219,20 @@ namespace Il2Cpp
         public unsafe void SetCost(TravelBuff travelBuff)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
+            IntPtr exc;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(travelBuff);
-            IL2CPP.il2cpp_runtime_invoke(TravelStore.NativeMethodInfoPtr_SetCost_Private_Void_TravelBuff_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)args, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(TravelStore.NativeMethodInfoPtr_SetCost_Private_Void_TravelBuff_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 71760, XrefRangeEnd = 71780, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
         public unsafe TravelStore() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TravelStore>.NativeClassPtr))
         {
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(TravelStore.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(TravelStore.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>

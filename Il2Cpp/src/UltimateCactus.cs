@@ -56,10 +56,10 @@ public class UltimateCactus
 	{
 		// Throws before the native call if this wrapper has no native object behind it.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr val;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
+		IntPtr exc;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBulletType_Protected_Virtual_BulletType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		// An exception thrown on the native side is rethrown here as a managed one.
-		Il2CppException.RaiseExceptionIfNecessary(val);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The runtime hands back the enum boxed, so the value is unboxed and copied out of the
 		// box.
 		return *(BulletType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -69,20 +69,20 @@ public class UltimateCactus
 	public unsafe void StartShooting()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr val;
+		IntPtr exc;
 		// This method is private and not virtual, so its method info is invoked directly with no
 		// virtual lookup; StopShooting below works the same way.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartShooting_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
-		Il2CppException.RaiseExceptionIfNecessary(val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartShooting_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	public unsafe void StopShooting()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr val;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopShooting_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
-		Il2CppException.RaiseExceptionIfNecessary(val);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopShooting_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -90,11 +90,11 @@ public class UltimateCactus
 	public override unsafe void Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr val;
+		IntPtr exc;
 		// Dispatch goes through the virtual table, so the object's own native override of Update
 		// runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
-		Il2CppException.RaiseExceptionIfNecessary(val);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -106,9 +106,9 @@ public class UltimateCactus
 	public unsafe UltimateCactus()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UltimateCactus>.NativeClassPtr))
 	{
-		IntPtr val;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
-		Il2CppException.RaiseExceptionIfNecessary(val);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public UltimateCactus(IntPtr pointer)
