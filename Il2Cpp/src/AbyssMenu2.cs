@@ -99,9 +99,9 @@ public class AbyssMenu2 : BaseMenu
         // The handle is first mapped through the object's virtual table, so an override in a
         // native subclass runs. Invoking the stored handle directly would always run this class's
         // version.
-        nint returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out PPtrException);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out PPtrException);
         // A native exception comes back through PPtrException instead of being thrown. This turns
-        // it into a managed exception. returnValue is ignored because the method returns void.
+        // it into a managed exception. The result is ignored because the method returns void.
         Il2CppException.RaiseExceptionIfNecessary(PPtrException);
     }
 
@@ -114,7 +114,7 @@ public class AbyssMenu2 : BaseMenu
         void** param = null;
         // Start is private on the native side and is invoked directly through its handle, without
         // virtual lookup.
-        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out PPtrException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out PPtrException);
         Il2CppException.RaiseExceptionIfNecessary(PPtrException);
     }
 
@@ -125,7 +125,7 @@ public class AbyssMenu2 : BaseMenu
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint PPtrException = default(nint);
         void** param = null;
-        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateIcons_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out PPtrException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateIcons_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out PPtrException);
         Il2CppException.RaiseExceptionIfNecessary(PPtrException);
     }
 
@@ -139,7 +139,7 @@ public class AbyssMenu2 : BaseMenu
         // unchecked conversion, unlike this, which uses the NotNull form.
         void** param = stackalloc void*[1];
         *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(abyssBuffButton);
-        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuyBuff_Public_Void_AbyssBuffButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out PPtrException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuyBuff_Public_Void_AbyssBuffButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out PPtrException);
         Il2CppException.RaiseExceptionIfNecessary(PPtrException);
     }
 
@@ -151,7 +151,7 @@ public class AbyssMenu2 : BaseMenu
         nint PPtrException = default(nint);
         // The method takes no arguments, so the parameter block passed to the native call is null.
         void** param = null;
-        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterGame_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out PPtrException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterGame_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out PPtrException);
         Il2CppException.RaiseExceptionIfNecessary(PPtrException);
     }
 
@@ -162,7 +162,7 @@ public class AbyssMenu2 : BaseMenu
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint PPtrException = default(nint);
         void** param = null;
-        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowHelp_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out PPtrException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowHelp_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out PPtrException);
         Il2CppException.RaiseExceptionIfNecessary(PPtrException);
     }
 
@@ -173,7 +173,7 @@ public class AbyssMenu2 : BaseMenu
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint PPtrException = default(nint);
         void** param = null;
-        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowBag_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out PPtrException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowBag_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out PPtrException);
         Il2CppException.RaiseExceptionIfNecessary(PPtrException);
     }
 
@@ -190,7 +190,7 @@ public class AbyssMenu2 : BaseMenu
         var NativeMethodInfoPtr__ctor_Public_Void_0_Local = AbyssMenu2.NativeMethodInfoPtr__ctor_Public_Void_0;
         nint PPtrException = default(nint);
         void** param = null;
-        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0_Local, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out PPtrException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0_Local, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out PPtrException);
         Il2CppException.RaiseExceptionIfNecessary(PPtrException);
     }
 

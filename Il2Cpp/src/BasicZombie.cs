@@ -23,8 +23,7 @@ public class BasicZombie : Zombie
     {
         IntPtr exc;
 
-        IntPtr intPtr2 =
-            IL2CPP.il2cpp_runtime_invoke(BasicZombie.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(BasicZombie.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // The native constructor reports failure only through this out pointer, so skipping the
         // check would ignore a thrown exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);

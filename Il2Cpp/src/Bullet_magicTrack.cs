@@ -40,7 +40,7 @@ public class Bullet_magicTrack : Bullet
         __params[0] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
         // Resolving through the object's virtual table lets a native subclass override run instead
         // of this class's body.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exc);
         // A native exception from the call is rethrown here as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -52,7 +52,7 @@ public class Bullet_magicTrack : Bullet
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         void** __params = null;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -63,7 +63,7 @@ public class Bullet_magicTrack : Bullet
         IntPtr exc;
         void** __params = null;
         // il2cpp_object_new only allocates, so the native constructor must be invoked explicitly.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     /// <summary>

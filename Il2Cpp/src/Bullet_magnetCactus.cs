@@ -41,7 +41,7 @@ public class Bullet_magnetCactus : Bullet
         // array.
         var 	__params = stackalloc IntPtr[1];
         __params[0] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -53,7 +53,7 @@ public class Bullet_magnetCactus : Bullet
         IntPtr exc;
         // HitLand takes no arguments, so a null argument array is passed.
         void** __params = null;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out exc);
         // Native exceptions surface as managed exceptions here, after the call has returned.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -66,7 +66,7 @@ public class Bullet_magnetCactus : Bullet
         void** __params = null;
         // Invoked directly, not through the virtual table, so exactly this class's constructor
         // runs on the newly allocated object.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     /// <summary>

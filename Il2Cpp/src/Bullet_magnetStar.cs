@@ -42,7 +42,7 @@ public class Bullet_magnetStar : Bullet_star
         __params[0] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
         // The virtual lookup picks the implementation for the object's actual native type, which
         // may be a subclass.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -54,7 +54,7 @@ public class Bullet_magnetStar : Bullet_star
         IntPtr exc;
         void** __params = null;
         // No arguments, so the argument array is null; dispatch is still virtual.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -64,7 +64,7 @@ public class Bullet_magnetStar : Bullet_star
     {
         IntPtr exc;
         void** __params = null;
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out exc);
         // A failing native constructor raises a managed exception here.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

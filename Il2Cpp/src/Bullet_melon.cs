@@ -40,7 +40,7 @@ public class Bullet_melon : Bullet_cabbage
         IntPtr exc;
         void** __params = null;
         // Virtual dispatch lets a native override on the object's real type run.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -53,7 +53,7 @@ public class Bullet_melon : Bullet_cabbage
         var 	__params = stackalloc IntPtr[1];
         // The single argument is passed as its native object pointer.
         __params[0] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -65,7 +65,7 @@ public class Bullet_melon : Bullet_cabbage
         void** __params = null;
         // Native allocation does not run constructors, so this explicit call is what initializes
         // the object.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     /// <summary>

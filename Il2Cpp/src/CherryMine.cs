@@ -34,7 +34,7 @@ public class CherryMine : Plant
 		IntPtr exc;
 		// The allocation above only reserves the native object, and this call runs its native
 		// constructor.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CherryMine.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(CherryMine.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out exc);
 		// A native exception comes back through the out pointer and is rethrown here as a managed
 		// one.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -47,7 +47,7 @@ public class CherryTorch : SquashTorch
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(collision);
 		// The override is resolved for the object's runtime type, so a native subclass's version
 		// runs, not just this class's.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CherryTorch.NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0), this.Pointer, (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CherryTorch.NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0), this.Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -57,7 +57,7 @@ public class CherryTorch : SquashTorch
 	{
 		IntPtr exc;
 		// No arguments, so a null argument array is passed.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CherryTorch.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(CherryTorch.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -47,7 +47,7 @@ public class CherryUmbrella : CornUmbrella
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(bullet);
 		// Dispatch goes through the runtime type's override, so a native subclass's Block runs.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CherryUmbrella.NativeMethodInfoPtr_Block_Public_Virtual_Void_Bullet_0), this.Pointer, (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CherryUmbrella.NativeMethodInfoPtr_Block_Public_Virtual_Void_Bullet_0), this.Pointer, (void**)ptr, out exc);
 		// A native exception arrives through the out pointer and is rethrown as a managed
 		// exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -63,7 +63,7 @@ public class CherryUmbrella : CornUmbrella
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
 		// Virtual lookup as in Block, so a native subclass's BlockEffect runs.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CherryUmbrella.NativeMethodInfoPtr_BlockEffect_Protected_Virtual_Void_Zombie_0), this.Pointer, (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CherryUmbrella.NativeMethodInfoPtr_BlockEffect_Protected_Virtual_Void_Zombie_0), this.Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -87,7 +87,7 @@ public class CherryUmbrella : CornUmbrella
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		// Runs the runtime type's UpdateText. The native result is not used.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CherryUmbrella.NativeMethodInfoPtr_UpdateText_Public_Virtual_Void_0), this.Pointer, (void**)null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CherryUmbrella.NativeMethodInfoPtr_UpdateText_Public_Virtual_Void_0), this.Pointer, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -97,7 +97,7 @@ public class CherryUmbrella : CornUmbrella
 	{
 		IntPtr exc;
 		// Runs the native constructor on the object just allocated by il2cpp_object_new.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CherryUmbrella.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(CherryUmbrella.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -21,7 +21,7 @@ public class GlowMgr : UnityEngine.MonoBehaviour
             void** __args = null;
             // The chained constructor already allocated the object; this runs the native
             // parameterless constructor on it, so no arguments are passed.
-            nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exception);
             // Native errors arrive through the out value instead of being thrown, so skipping this
             // would hide them.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -361,7 +361,7 @@ public class MenuMaker : UnityEngine.MonoBehaviour
 		System.IntPtr* args = null;
 		// No arguments are passed, so the argument array is null. A native exception comes back
 		// through `exception` rather than unwinding through managed frames.
-		System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MenuMaker.NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MenuMaker.NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// Rethrows a native exception as a managed one. If this is skipped, the failure is
 		// silently lost.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -378,7 +378,7 @@ public class MenuMaker : UnityEngine.MonoBehaviour
 	{
 		System.IntPtr exception = default(System.IntPtr);
 		System.IntPtr* args = null;
-		System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MenuMaker.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MenuMaker.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

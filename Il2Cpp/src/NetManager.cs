@@ -136,7 +136,7 @@ namespace Il2Cpp
             *(stackPtr + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(msgListener);
             // Static methods take a zero instance pointer; any native exception comes back through
             // exc rather than being thrown.
-            System.IntPtr o = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.NativeMethodInfoPtr_AddListener_Public_Static_Void_String_MsgListener_0, System.IntPtr.Zero, (void**) stackPtr, out exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.NativeMethodInfoPtr_AddListener_Public_Static_Void_String_MsgListener_0, System.IntPtr.Zero, (void**) stackPtr, out exc);
             // Turns a native exception into a managed one; without it a failed call would return
             // quietly.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -168,7 +168,7 @@ namespace Il2Cpp
             System.IntPtr exc;
             System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
             *stackPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ar);
-            System.IntPtr o = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.NativeMethodInfoPtr_ConnectCallback_Private_Static_Void_IAsyncResult_0, System.IntPtr.Zero, (void**) stackPtr, out exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.NativeMethodInfoPtr_ConnectCallback_Private_Static_Void_IAsyncResult_0, System.IntPtr.Zero, (void**) stackPtr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -179,7 +179,7 @@ namespace Il2Cpp
             System.IntPtr exc;
             System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
             *stackPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ar);
-            System.IntPtr o = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.NativeMethodInfoPtr_ReceiveCallback_Private_Static_Void_IAsyncResult_0, System.IntPtr.Zero, (void**) stackPtr, out exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.NativeMethodInfoPtr_ReceiveCallback_Private_Static_Void_IAsyncResult_0, System.IntPtr.Zero, (void**) stackPtr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -190,7 +190,7 @@ namespace Il2Cpp
             System.IntPtr exc;
             System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
             *stackPtr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(sendStr);
-            System.IntPtr o = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.NativeMethodInfoPtr_Send_Public_Static_Void_String_0, System.IntPtr.Zero, (void**) stackPtr, out exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.NativeMethodInfoPtr_Send_Public_Static_Void_String_0, System.IntPtr.Zero, (void**) stackPtr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -201,7 +201,7 @@ namespace Il2Cpp
             System.IntPtr exc;
             System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
             *stackPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ar);
-            System.IntPtr o = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.NativeMethodInfoPtr_SendCallback_Private_Static_Void_IAsyncResult_0, System.IntPtr.Zero, (void**) stackPtr, out exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.NativeMethodInfoPtr_SendCallback_Private_Static_Void_IAsyncResult_0, System.IntPtr.Zero, (void**) stackPtr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -211,7 +211,7 @@ namespace Il2Cpp
         {
             System.IntPtr exc;
             System.IntPtr* stackPtr = stackalloc System.IntPtr[0];
-            System.IntPtr o = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.NativeMethodInfoPtr_Update_Public_Static_Void_0, System.IntPtr.Zero, (void**)stackPtr, out exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.NativeMethodInfoPtr_Update_Public_Static_Void_0, System.IntPtr.Zero, (void**)stackPtr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -259,7 +259,7 @@ namespace Il2Cpp
                 // Unlike the static NetManager methods, the delegate itself is passed as the
                 // instance pointer, so Invoke runs the native delegate's targets with the string
                 // converted to a native string.
-                System.IntPtr o = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.MsgListener.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackPtr, out exc);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.MsgListener.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackPtr, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -287,7 +287,7 @@ namespace Il2Cpp
                 System.IntPtr exc;
                 System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
                 *stackPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
-                System.IntPtr o = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.MsgListener.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackPtr, out exc);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetManager.MsgListener.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackPtr, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 

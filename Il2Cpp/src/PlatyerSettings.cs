@@ -607,7 +607,7 @@ public class PlatyerSettings : Il2CppSystem.Object
 		void** ptr = null;
 		// The return value is discarded because a constructor returns nothing; only the exception
 		// slot matters.
-		nint val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		// Turns a native exception into a managed one, so a failure in the native constructor
 		// surfaces here instead of leaving a partly built object unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

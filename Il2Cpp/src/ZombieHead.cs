@@ -41,7 +41,7 @@ public class ZombieHead : UnityEngine.MonoBehaviour
 	{
 		System.IntPtr exception = default(System.IntPtr);
 		System.IntPtr* args = null;
-		System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ZombieHead.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ZombieHead.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -310,7 +310,7 @@ public sealed partial class SubtractionHandler : BinaryOperatorHandler
 			// Same pattern as the outer handler's constructor: the object is allocated first, then
 			// the native parameterless constructor is invoked on it, and any native exception is
 			// reported through the out value.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			// Rethrows a native failure as a managed exception so a broken instance is never
 			// returned silently.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -339,7 +339,7 @@ public sealed partial class SubtractionHandler : BinaryOperatorHandler
 		// constructor on the new object, with no arguments (a null argument array). The not-null
 		// conversion requires that the wrapper already holds its native pointer, which the chained
 		// constructor call has set.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 		// A native exception comes back through the out value rather than unwinding, so it must be
 		// checked here. Without this check, a failed native constructor would leave a half-built
 		// handler that looks valid to managed code.
