@@ -40,26 +40,26 @@ public partial class CarManager : MonoBehaviour
     {
         // Bodies load before wheels; each helper registers every enum value against its resource
         // path under Demo.
-        this.LoadCardBody();
+        this.LoadCarBody();
         this.LoadCarWheel();
     }
 
-    private void LoadCardBody()
+    private void LoadCarBody()
     {
-        this.LoadCardBody2(CarBodyType.Straight, "Demo/CarBody/Body_P01");
-        this.LoadCardBody2(CarBodyType.Pentagon, "Demo/CarBody/Body_P02");
-        this.LoadCardBody2(CarBodyType.Square, "Demo/CarBody/Body_C01");
-        this.LoadCardBody2(CarBodyType.Diamond, "Demo/CarBody/Body_C02");
-        this.LoadCardBody2(CarBodyType.Round, "Demo/CarBody/Body_R01");
-        this.LoadCardBody2(CarBodyType.Ellipse, "Demo/CarBody/Body_R02");
-        this.LoadCardBody2(CarBodyType.Hexagon, "Demo/CarBody/Body_H01");
-        this.LoadCardBody2(CarBodyType.Octagon, "Demo/CarBody/Body_H02");
+        this.LoadCarBody2(CarBodyType.Straight, "Demo/CarBody/Body_P01");
+        this.LoadCarBody2(CarBodyType.Pentagon, "Demo/CarBody/Body_P02");
+        this.LoadCarBody2(CarBodyType.Square, "Demo/CarBody/Body_C01");
+        this.LoadCarBody2(CarBodyType.Diamond, "Demo/CarBody/Body_C02");
+        this.LoadCarBody2(CarBodyType.Round, "Demo/CarBody/Body_R01");
+        this.LoadCarBody2(CarBodyType.Ellipse, "Demo/CarBody/Body_R02");
+        this.LoadCarBody2(CarBodyType.Hexagon, "Demo/CarBody/Body_H01");
+        this.LoadCarBody2(CarBodyType.Octagon, "Demo/CarBody/Body_H02");
     }
 
     /// <summary>
     /// Stores the body prefab at the path under its enum value.
     /// </summary>
-    private void LoadCardBody2(CarBodyType type, string path)
+    private void LoadCarBody2(CarBodyType type, string path)
     {
         this.carBodyPrefab ??= new GameObject[(int)CarBodyType.Octagon + 1];
         this.carBodyPrefab[(int)type] = Resources.Load<GameObject>(path);

@@ -42,10 +42,10 @@ namespace Plants.Cabbage
             List<GameObject> list = new List<GameObject>();
             list.Add(SearchNearestUpwardZombie());
             list.Add(SearchNearestDownZombie());
-            list.RemoveAll(Null => Null == null);
+            list.RemoveAll(zombie => zombie == null);
 
-            if (list.Exists(Null => Null.transform.position.y - transform.position.y == 1f
-            || transform.position.y - Null.transform.position.y == 1f))
+            if (list.Exists(zombie => zombie.transform.position.y - transform.position.y == 1f
+            || transform.position.y - zombie.transform.position.y == 1f))
             {
                 return null;
             }
